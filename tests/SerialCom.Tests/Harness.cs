@@ -1,0 +1,130 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using SerialCom;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace SerialCom.Tests
+{
+    /// <summary>
+    /// The device stand-in on its own pseudo-terminal, started from the shipped registers file;
+    /// its log lines are collected for the tests to read.
+    /// </summary>
+    public sealed class Device : IDisposable
+    {
+        public const string Link = "/dev/ttyUSB91";
+        private readonly Process process;
+        private readonly List<string> lines = new List<string>();
+
+        public Device()
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            process = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(dir, "Device.exe") + "\" " + Link + " \"" + Path.Combine(dir, "registers.txt") + "\"")
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true
+            });
+            process.OutputDataReceived += (s, e) => { if (e.Data != null) lock (lines) lines.Add(e.Data); };
+            process.BeginOutputReadLine();
+            for (int i = 0; i < 100 && !File.Exists(Link); i++) Thread.Sleep(50);
+        }
+
+        /// <summary>
+        /// The frames the stand-in received since the last call, one log line each.
+        /// </summary>
+        public List<string> Received()
+        {
+            Thread.Sleep(100);
+            lock (lines)
+            {
+                List<string> rx = lines.Where(l => l.StartsWith("rx ")).ToList();
+                lines.Clear();
+                return rx;
+            }
+        }
+
+        public void Dispose()
+        {
+            Process.Start("kill", process.Id.ToString()).WaitForExit();
+            process.WaitForExit(5000);
+        }
+    }
+
+    /// <summary>
+    /// The program's window, shown so that Load runs, with reflection access to its members.
+    /// </summary>
+    public sealed class App : IDisposable
+    {
+        public readonly SerialComApps Form = new SerialComApps();
+
+        public App()
+        {
+            Form.Show();
+        }
+
+        public T Get<T>(string name)
+        {
+            return (T)typeof(SerialComApps).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Form);
+        }
+
+        public void Set(string name, object value)
+        {
+            typeof(SerialComApps).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(Form, value);
+        }
+
+        public object Call(string name, params object[] args)
+        {
+            return typeof(SerialComApps).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Form, args);
+        }
+
+        /// <summary>
+        /// Runs a handler as the named control's event would.
+        /// </summary>
+        public void Click(string handler, string control)
+        {
+            Call(handler, Get<object>(control), EventArgs.Empty);
+        }
+
+        public void Open()
+        {
+            Get<ComboBox>("ComSel").Items.Add(Device.Link);
+            Get<ComboBox>("ComSel").SelectedItem = Device.Link;
+            Click("PIC_OPEN_Click", "PIC_OPEN");
+        }
+
+        /// <summary>
+        /// Runs the action and returns the text of each message box it shows, closing them.
+        /// </summary>
+        public List<string> Messages(Action action)
+        {
+            List<string> texts = new List<string>();
+            using (System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 50 })
+            {
+                closer.Tick += (s, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                    {
+                        texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
+                        box.Close();
+                    }
+                };
+                closer.Start();
+                action();
+            }
+            return texts;
+        }
+
+        public void Dispose()
+        {
+            Form.Close();
+            Form.Dispose();
+        }
+    }
+}
