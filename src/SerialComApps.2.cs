@@ -943,5 +943,65 @@ namespace SerialCom
             switcherSendCommand(0x67, 0x01, 0xbf, 0x00, enBuf);
         }
 
+        private void WIPE_Pattern_Selection_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void PatternSoftnessBar_Scroll(object sender, ScrollEventArgs e)
+        {
+        }
+
+        private void PatternSoftnessReset_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void DSK_PGM_Level_Scroll(object sender, ScrollEventArgs e)
+        {
+        }
+
+        private void DSK_PVW_Level_Scroll(object sender, ScrollEventArgs e)
+        {
+        }
+
+        private void setKeyHueAndAngle(object sender, ScrollEventArgs e)
+        {
+        }
+
+        private void button2_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void CropSilder_Scroll(object sender, ScrollEventArgs e)
+        {
+        }
+
+        private void CropSilder3_Scroll(object sender, ScrollEventArgs e)
+        {
+        }
+
+        private void CropTimer_Tick(object sender, EventArgs e)
+        {
+        }
+
+        private void CB_PIP_MODE_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Cursor_Enable_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void BN_Auto_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void MousePanel_MouseMove(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void autoMouseTimer_Tick(object sender, EventArgs e)
+        {
+        }
+
     }
 }

@@ -1,6 +1,9 @@
 using System;
 using System.Windows.Forms;
 using System.IO.Ports;
+using System.Drawing;
+using System.Text.RegularExpressions;
+using IPAddressControlLib;
 
 namespace SerialCom
 {
@@ -350,6 +353,586 @@ namespace SerialCom
             }
             else Lock_hdcp = "";
 
+        }
+
+        /// <summary>
+        /// Periodic status refresh; the timer is held while it reads, so slow replies never stack
+        /// up a second refresh behind the first.
+        /// </summary>
+        private void GetDeviceStatusTimer_Tick(object sender, EventArgs e)
+        {
+            if (!UartIsOpen)
+            {
+                return;
+            }
+            GetDeviceStatusTimer.Enabled = false;
+            UpdateInputStatus();
+            UpdateMatrixStatus();
+            GetDeviceStatusTimer.Enabled = UartIsOpen;
+        }
+
+        /// <summary>
+        /// Reads each input's state (command 0x10, ID1 = input; data: signal lock, format code as
+        /// MDIN_INPORT_FORMAT_t, colour space, depth, HDCP) into VW.srcInfo and shows it in groupBox2.
+        /// </summary>
+        private void UpdateInputStatus()
+        {
+            Label[,] status = {
+                { Status_IN1_C, Status_IN1_R, Status_IN1_CSC, Status_IN1_Depth, Status_IN1_HDCP },
+                { Status_IN2_C, Status_IN2_R, Status_IN2_CSC, Status_IN2_Depth, Status_IN2_HDCP },
+                { Status_IN3_C, Status_IN3_R, Status_IN3_CSC, Status_IN3_Depth, Status_IN3_HDCP },
+                { Status_IN4_C, Status_IN4_R, Status_IN4_CSC, Status_IN4_Depth, Status_IN4_HDCP } };
+            string[] cscText = { "RGB", "YUV444", "YUV422", "YUV420" };
+            string[] depthText = { "8 bit", "10 bit", "12 bit", "16 bit" };
+            string[] hdcpText = { "X", "1.4", "2.2" };
+            byte[] GetBuf = new byte[16];
+
+            for (int n = 0; n < 4; n++)
+            {
+                if (!switcherReadCommand(0x10, (byte)n, 0x00, 11, ref GetBuf))
+                {
+                    continue;
+                }
+                InputInfo info = new InputInfo { signalLock = GetBuf[6], src = GetBuf[7], csc = GetBuf[8], depth = GetBuf[9], hdcp = GetBuf[10] };
+                bool locked = info.signalLock == 1;
+                if (locked)
+                {
+                    Size size = formatSize(info.src);
+                    info.w = size.Width;
+                    info.h = size.Height;
+                }
+                VW.srcInfo[n] = info;
+                status[n, 0].Text = locked ? "V" : "X";
+                status[n, 1].Text = locked ? formatName(info.src) : "";
+                status[n, 2].Text = locked && info.csc < cscText.Length ? cscText[info.csc] : "X";
+                status[n, 3].Text = locked && info.depth < depthText.Length ? depthText[info.depth] : "X";
+                status[n, 4].Text = locked && info.hdcp < hdcpText.Length ? hdcpText[info.hdcp] : "X";
+            }
+        }
+
+        /// <summary>
+        /// "1920x1080p60" for a format code, the second word of the output list items.
+        /// </summary>
+        private string formatName(int code)
+        {
+            string name = ((MDIN_INPORT_FORMAT_t)code).ToString();
+            return name.Substring(name.IndexOf('_') + 1);
+        }
+
+        /// <summary>
+        /// Width and height of a format code; empty for a code with no size in its name.
+        /// </summary>
+        private Size formatSize(int code)
+        {
+            Match size = Regex.Match(formatName(code), @"^(\d+)x(\d+)");
+            return size.Success ? new Size(int.Parse(size.Groups[1].Value), int.Parse(size.Groups[2].Value)) : Size.Empty;
+        }
+
+        /// <summary>
+        /// Reads dev (command 0x11) and each output's Matrix entry (command 0x12, ID1 = output),
+        /// and the output resolution last set with the D3 frame, then shows them all.
+        /// </summary>
+        private void UpdateMatrixStatus()
+        {
+            byte[] GetBuf = new byte[16];
+            if (switcherReadCommand(0x11, 0x00, 0x00, 10, ref GetBuf))
+            {
+                dev.Mode = GetBuf[6];
+                dev.extAudioPath = GetBuf[7];
+                dev.mvMode = GetBuf[8];
+                dev.vwMode = GetBuf[9];
+            }
+            for (int n = 0; n < 4; n++)
+            {
+                if (switcherReadCommand(0x12, (byte)n, 0x00, 13, ref GetBuf))
+                {
+                    Matrix[n].src = GetBuf[6];
+                    Matrix[n].mute = GetBuf[7];
+                    Matrix[n].displayMode = GetBuf[8];
+                    Matrix[n].audio = GetBuf[9];
+                    Matrix[n].hdcp = GetBuf[10];
+                    Matrix[n].rxhdcp = GetBuf[11];
+                    Matrix[n].edid = GetBuf[12];
+                }
+            }
+            // The D3 frame's data is the output index and the resolution code.
+            if (switcherReadCommand(0x02, 0x01, 0xdf, 8, ref GetBuf))
+            {
+                for (int n = 0; n < 4; n++)
+                {
+                    if (n == GetBuf[6] || dev.Mode == 1 || dev.Mode == 2)
+                    {
+                        Matrix[n].outputResolution = GetBuf[7];
+                    }
+                }
+            }
+            updateMatrixGUI();
+        }
+
+        /// <summary>
+        /// Sends Matrix[n] as the device keeps it (command 0x12, ID1 = output).
+        /// </summary>
+        private void sendMatrixInfo(int n)
+        {
+            byte[] data = { Matrix[n].src, Matrix[n].mute, Matrix[n].displayMode, Matrix[n].audio, Matrix[n].hdcp, Matrix[n].rxhdcp, Matrix[n].edid };
+            switcherSendCommandN(0x12, (byte)n, 0x00, data, 6);
+        }
+
+        /// <summary>
+        /// Sends dev as the device keeps it (command 0x11).
+        /// </summary>
+        private void sendDeviceInfo()
+        {
+            byte[] data = { dev.Mode, dev.extAudioPath, dev.mvMode, dev.vwMode };
+            switcherSendCommandN(0x11, 0x00, 0x00, data, 6);
+        }
+
+        /// <summary>
+        /// dev.Mode: 0 matrix, 1 multiview 1, 2 multiview 2, 3 switcher.
+        /// </summary>
+        private void updateDeviceModeGUI()
+        {
+            RB_MV1.Checked = dev.Mode != 2;
+            RB_MV2.Checked = dev.Mode == 2;
+            switcherMode.BackColor = dev.Mode == 3 ? Color.Yellow : Color.Transparent;
+        }
+
+        /// <summary>
+        /// Shows the HDCP mode of the output chosen in CB_HDCP_TX: 0 follow, 1 always 1.4, 2
+        /// always 2.2, 3 always off.
+        /// </summary>
+        private void updateHDCPGUI()
+        {
+            RadioButton[] modes = { HDCP_Follow, HDCP_On, HDCP_On_2, HDCP_Off };
+            int n = CB_HDCP_TX.SelectedIndex < 0 ? 0 : CB_HDCP_TX.SelectedIndex;
+            for (int i = 0; i < modes.Length; i++)
+            {
+                modes[i].Checked = Matrix[n].hdcp == i;
+            }
+        }
+
+        private void updateOutputResolutionGUI()
+        {
+            selectResolution(RES_Output1, Matrix[0].outputResolution);
+            selectResolution(RES_Output2, Matrix[1].outputResolution);
+            selectResolution(RES_Output3, Matrix[2].outputResolution);
+            selectResolution(RES_Output4, Matrix[3].outputResolution);
+            selectResolution(RES_Output_MV, Matrix[0].outputResolution);
+            selectResolution(RES_Output_VW, Matrix[0].outputResolution);
+        }
+
+        /// <summary>
+        /// Selects the item whose second word is the size of the code, as
+        /// RES_Output_SelectionChangeCommitted reads it; a code with no item changes nothing.
+        /// </summary>
+        private void selectResolution(ComboBox list, int code)
+        {
+            string name = formatName(code);
+            for (int i = 0; i < list.Items.Count; i++)
+            {
+                string[] words = list.Items[i].ToString().Split(' ');
+                if (words.Length > 1 && words[1] == name)
+                {
+                    list.SelectedIndex = i;
+                    return;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Keeps the output size of the code in dev.mvWidth and dev.mvHeight.
+        /// </summary>
+        private void updateOutputResolutionData(byte code)
+        {
+            Size size = formatSize(code);
+            dev.mvWidth = size.Width;
+            dev.mvHeight = size.Height;
+        }
+
+        /// <summary>
+        /// Reads the firmware versions (command 0x40, ID1 0 main, 1 DB1, 2 RX; data major, minor).
+        /// </summary>
+        private void BN_Version_Click(object sender, EventArgs e)
+        {
+            if (!UartIsOpen)
+            {
+                MessageBox.Show("OPEN COM PORT");
+                return;
+            }
+            Label[] texts = { Text_FR, Text_DB1_FR, Text_RX_FR };
+            byte[] GetBuf = new byte[16];
+            for (int n = 0; n < texts.Length; n++)
+            {
+                if (switcherReadCommand(0x40, (byte)n, 0x00, 8, ref GetBuf))
+                    texts[n].Text = "V" + GetBuf[6].ToString() + "." + GetBuf[7].ToString("00");
+                else
+                    texts[n].Text = "N/A";
+            }
+        }
+
+        private void BN_FactoryReset_Click_1(object sender, EventArgs e)
+        {
+            if (!UartIsOpen)
+            {
+                MessageBox.Show("OPEN COM PORT");
+                return;
+            }
+            if (MessageBox.Show("Reset the device to its factory settings?", "Factory Reset", MessageBoxButtons.YesNo) != DialogResult.Yes)
+            {
+                return;
+            }
+            switcherSendCommand(0x41, 0x00, 0x00, 0x01, 0x00);
+        }
+
+        /// <summary>
+        /// Reads the network settings: command 0x42 DHCP (1) or static (0), 0x43 IP, 0x44 mask,
+        /// 0x45 gateway (four bytes each) and 0x46 MAC (six bytes).
+        /// </summary>
+        private void BN_IP_Read_Click(object sender, EventArgs e)
+        {
+            if (!UartIsOpen)
+            {
+                MessageBox.Show("OPEN COM PORT");
+                return;
+            }
+            byte[] GetBuf = new byte[16];
+            if (switcherReadCommand(0x42, 0x00, 0x00, 8, ref GetBuf))
+            {
+                DHCP.Checked = GetBuf[6] == 1;
+                StaticMode.Checked = !DHCP.Checked;
+                DHCP_Click(sender, e);
+            }
+            IPAddressControl[] addresses = { IPAddress, Mask, Gateway };
+            for (int i = 0; i < addresses.Length; i++)
+            {
+                if (switcherReadCommand((byte)(0x43 + i), 0x00, 0x00, 10, ref GetBuf))
+                    addresses[i].Text = GetBuf[6] + "." + GetBuf[7] + "." + GetBuf[8] + "." + GetBuf[9];
+            }
+            if (switcherReadCommand(0x46, 0x00, 0x00, 12, ref GetBuf))
+                MAC_val_L_1.Text = BitConverter.ToString(GetBuf, 6, 6).Replace('-', ':');
+        }
+
+        private void BN_IP_Write_Click(object sender, EventArgs e)
+        {
+            if (!UartIsOpen)
+            {
+                MessageBox.Show("OPEN COM PORT");
+                return;
+            }
+            IPAddressControl[] addresses = { IPAddress, Mask, Gateway };
+            byte[][] values = new byte[addresses.Length][];
+            try
+            {
+                for (int i = 0; i < addresses.Length; i++)
+                {
+                    string[] parts = addresses[i].Text.Split('.');
+                    if (parts.Length != 4) throw new FormatException();
+                    values[i] = Array.ConvertAll(parts, byte.Parse);
+                }
+            }
+            catch (Exception)
+            {
+                MessageBox.Show("Enter each address as four numbers from 0 to 255, as 192.168.1.100");
+                return;
+            }
+            switcherSendCommand(0x42, 0x00, 0x00, (byte)(DHCP.Checked ? 1 : 0), 0x00);
+            for (int i = 0; i < addresses.Length; i++)
+            {
+                switcherSendCommandN((byte)(0x43 + i), 0x00, 0x00, values[i], 6);
+            }
+        }
+
+        private void DHCP_Click(object sender, EventArgs e)
+        {
+            IPAddress.Enabled = StaticMode.Checked;
+            Mask.Enabled = StaticMode.Checked;
+            Gateway.Enabled = StaticMode.Checked;
+        }
+
+        private void CB_HDCP_TX_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            updateHDCPGUI();
+        }
+
+        private void HDCP_Mode_Click(object sender, EventArgs e)
+        {
+            if (!UartIsOpen)
+            {
+                MessageBox.Show("OPEN COM PORT");
+                return;
+            }
+            RadioButton[] modes = { HDCP_Follow, HDCP_On, HDCP_On_2, HDCP_Off };
+            int n = CB_HDCP_TX.SelectedIndex < 0 ? 0 : CB_HDCP_TX.SelectedIndex;
+            Matrix[n].hdcp = (byte)Array.IndexOf(modes, sender);
+            sendMatrixInfo(n);
+        }
+
+        private void RB_HDCP_RX_CTRL_Click(object sender, EventArgs e)
+        {
+            if (!UartIsOpen)
+            {
+                MessageBox.Show("OPEN COM PORT");
+                return;
+            }
+            RadioButton[] on = { RB_HDCP_IN1_ON, RB_HDCP_IN2_ON, RB_HDCP_IN3_ON, RB_HDCP_IN4_ON };
+            RadioButton[] off = { RB_HDCP_IN1_OFF, RB_HDCP_IN2_OFF, RB_HDCP_IN3_OFF, RB_HDCP_IN4_OFF };
+            int n = Array.IndexOf(on, sender);
+            byte value = 1;
+            if (n < 0)
+            {
+                n = Array.IndexOf(off, sender);
+                value = 0;
+            }
+            Matrix[n].rxhdcp = value;
+            sendMatrixInfo(n);
+            update_RX_HDCP_GUI();
+        }
+
+        /// <summary>
+        /// Shows or hides the device's input/output information on the outputs (command 0x48).
+        /// </summary>
+        private void OSD_Click(object sender, EventArgs e)
+        {
+            if (!UartIsOpen)
+            {
+                MessageBox.Show("OPEN COM PORT");
+                return;
+            }
+            OSD_Enable = !OSD_Enable;
+            switcherSendCommand(0x48, 0x00, 0x00, (byte)(OSD_Enable ? 1 : 0), 0x00);
+            OSD.FillColor = OSD_Enable ? OSD.FillSelectedColor : Color.DimGray;
+        }
+
+        private void VW_Panel_Paint(object sender, PaintEventArgs e)
+        {
+        }
+
+        private void drawWall_Mouseup(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void UpdatedFocusText()
+        {
+        }
+
+        private void calculateVedioWall_DivMode(bool send)
+        {
+        }
+
+        private void vw_paramToPosition()
+        {
+        }
+
+        private void UpdateVideoWallStatus()
+        {
+        }
+
+        private void UpdateVideoWallSourceSelect(byte src)
+        {
+        }
+
+        private void VW_Mode_RX1_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void VW_Mode_RX1_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void VW_Mode_RX2_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void VW_Mode_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void VW_DefaultMode_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Btn_ViewTV_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void vw_set1_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void TB_Rect_Width_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void LB_Rect_HS_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void VW_P1_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void VW_Preset_Save_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void VW_source_res_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+        }
+
+        private void Output_Mute(object sender, EventArgs e)
+        {
+        }
+
+        private void VW_Audio_Output_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+        }
+
+        private void CallRotationTwice(object sender, EventArgs e)
+        {
+        }
+
+        private void Piece1_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Piece2_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Output_Flip(object sender, EventArgs e)
+        {
+        }
+
+        private void CB_Quick_Flip_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void VWR_Top_P_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void checkBox1_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void LearnEDID_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+        }
+
+        private void LoadEDID_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void UserEDID_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void portMapping_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void portMute_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Audio_Output_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+        }
+
+        private void OA1Fixed_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void CB_EXT_AudioPath_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+        }
+
+        private void RST_tx1_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void RST_tx2_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void RST_tx3_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void RST_tx4_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void RST_tx_all_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void updateMultiviewSourceSelection()
+        {
+        }
+
+        private void UpdateLayerImage()
+        {
+        }
+
+        private void updateMultiviewBorderCtrl()
+        {
+        }
+
+        private void update_MultiviewWindowLayput()
+        {
+        }
+
+        private void modifyMxierBorder(int index, bool enable, Color color, byte thickness)
+        {
+        }
+
+        private void MV_P1_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void BN_PresetSave_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void RB_MV1_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void PIP_mode_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void mv_set_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void mv_apply_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void mv_sourceSelect_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+        }
+
+        private void MvWindowSelect_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button1_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void drawMv_Mouseup(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void MX_TYPE_OUT3_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void switcherMode_Click(object sender, EventArgs e)
+        {
         }
 
     }

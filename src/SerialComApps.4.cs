@@ -146,5 +146,87 @@ namespace SerialCom
             // Closing releases the port so another program can open it.
             if (this.MySerialPort.IsOpen) this.MySerialPort.Close();
         }
+
+        /// <summary>
+        /// Keeps ComSel listing the serial ports of this machine; the user's pick stays selected
+        /// while its port is there.
+        /// </summary>
+        private void ComPortDetect_Tick(object sender, EventArgs e)
+        {
+            string[] ports = SerialPort.GetPortNames();
+            Array.Sort(ports);
+            string[] listed = new string[ComSel.Items.Count];
+            ComSel.Items.CopyTo(listed, 0);
+            if (string.Join("\n", listed) == string.Join("\n", ports))
+            {
+                return;
+            }
+            object picked = ComSel.SelectedItem;
+            ComSel.Items.Clear();
+            ComSel.Items.AddRange(ports);
+            if (picked != null && ComSel.Items.Contains(picked))
+            {
+                ComSel.SelectedItem = picked;
+            }
+            else if (ComSel.Items.Count > 0)
+            {
+                ComSel.SelectedIndex = 0;
+            }
+        }
+
+        private void PIC_OPEN_Click(object sender, EventArgs e)
+        {
+            if (UartIsOpen)
+            {
+                return;
+            }
+            try
+            {
+                MySerialPort.PortName = ComSel.Text;
+                MySerialPort.Open();
+            }
+            catch (Exception err)
+            {
+                MessageBox.Show("Cannot open " + ComSel.Text + " : " + err.Message);
+                return;
+            }
+            UartIsOpen = true;
+            PortStatus.Text = "OPEN";
+            GetDeviceStatusTimer.Enabled = true;
+        }
+
+        private void PIC_CLOSE_Click(object sender, EventArgs e)
+        {
+            GetDeviceStatusTimer.Enabled = false;
+            UartIsOpen = false;
+            if (MySerialPort.IsOpen) MySerialPort.Close();
+            PortStatus.Text = "CLOSED";
+        }
+
+        /// <summary>
+        /// Starts the port list refresh; the status timer runs only while a port is open.
+        /// </summary>
+        private void AnTimer_Start()
+        {
+            ComPortDetect_Tick(this, EventArgs.Empty);
+            ComPortDetect.Enabled = true;
+        }
+
+        private void label86_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void label87_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void label89_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void groupBox37_Enter(object sender, EventArgs e)
+        {
+        }
+
     }
 }

@@ -171,7 +171,7 @@ namespace SerialCom
             Update_Status.Size = new System.Drawing.Size(66, 63);
             Update_Status.TabIndex = 1;
             Update_Status.TabStop = false;
-            Update_Status.Click += new System.EventHandler(Update_Status_Click);
+            Update_Status.Click += new System.EventHandler(button1_Click_1);
             PIC_CLOSE.BackColor = System.Drawing.Color.White;
             PIC_CLOSE.Cursor = System.Windows.Forms.Cursors.Hand;
             PIC_CLOSE.Image = Properties.Resources.Close;
@@ -218,7 +218,7 @@ namespace SerialCom
             MaximizeBox = false;
             Name = "SerialComApps";
             Text = "Norrolor Video Wall Manager 2.5";
-            FormClosed += new System.Windows.Forms.FormClosedEventHandler(SerialComApps_FormClosed);
+            FormClosing += new System.Windows.Forms.FormClosingEventHandler(SerialComApps_FormClosing);
             Load += new System.EventHandler(SerialComApps_Load);
             KeyPress += new System.Windows.Forms.KeyPressEventHandler(SerialComApps_KeyPress);
             G_Receive.ResumeLayout(false);

@@ -11,6 +11,54 @@ namespace SerialCom
     public partial class SerialComApps : Form
     {
         /// <summary>
+        /// Output resolutions in the order of the output lists.
+        /// </summary>
+        public enum RES
+        {
+            _4096x2160p60,
+            _4096x2160p59,
+            _4096x2160p50,
+            _4096x2160p30,
+            _4096x2160p25,
+            _4096x2160p24,
+            _4096x2160p23,
+            _3840x2160p60,
+            _3840x2160p59,
+            _3840x2160p50,
+            _3840x2160p30,
+            _3840x2160p25,
+            _3840x2160p24,
+            _3840x2160p23,
+            _1920x1080p60,
+            _1920x1080p59
+        }
+
+        public enum MIXER_SIZE
+        {
+            INPUT1,
+            INPUT2,
+            INPUT3,
+            INPUT4,
+            BLACK
+        }
+
+        public enum Ch2Sw
+        {
+            iCH1,
+            iCH2,
+            iCH3,
+            iCH4
+        }
+
+        public enum MvIdx
+        {
+            _MVIDX_0,
+            _MVIDX_1,
+            _MVIDX_2,
+            _MVIDX_3
+        }
+
+        /// <summary>
         /// Plain value type: assigning it copies every field, and a default instance has every
         /// field set to zero.
         /// </summary>

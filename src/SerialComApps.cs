@@ -3,12 +3,62 @@ using System.Windows.Forms;
 using ConnectorTool;
 using System.IO.Ports;
 using System.Net.Sockets;
-using ColorSlider;
+using System.Threading;
+using System.Drawing;
 
 namespace SerialCom
 {
     public partial class SerialComApps : Form
     {
+        private Connector m_Port;
+        private bool UartIsOpen = false;
+
+        private DeviceInfo dev;
+        private MatrixInfo[] Matrix = new MatrixInfo[4];
+        private MultiviewInfo[] MvWindow = new MultiviewInfo[4];
+        private MultiviewInfo[] MvWindow2 = new MultiviewInfo[4];
+        private VideoWallInfo VW = new VideoWallInfo { srcInfo = new InputInfo[4], dstInfo = new VideoWallOutput[4] };
+        private System.Drawing.Rectangle[] mv_background = new System.Drawing.Rectangle[4];
+
+        private Control temp;
+        private Control oldPlace;
+        private Control oldPlace_OA;
+
+        // Switcher state; the start values match the buttons the designer highlights.
+        private byte ch_PGM = 0;
+        private byte ch_PVW = 1;
+        private byte ch_KEY = 2;
+        private byte ch_LKEY = 3;
+        private bool switchDirection = true;
+        private bool transType = false;
+        private int transTime = 1000;
+        private byte wipe_Pattern = 0;
+        private int BarValue = 4095;
+        private int switcherCount;
+        private int CurswitcherCount;
+        private int switcherGap;
+        private bool keyEnable = false;
+        private bool Enable_OnAir = false;
+        private bool Enable_USKKEY = false;
+        private bool Enable_BackGround = true;
+        private bool LkeyEnable_ALL = true;
+        private bool LkeyEnable_PGM = true;
+        private bool LkeyEnable_PVW = true;
+        private string Lock_hdcp = "";
+        private bool OSD_Enable = false;
+
+        // Lists that the code fills and reads but that the window does not show.
+        private ComboBox comboBox_SceneName = new ComboBox { Items = { "Scene 1" } };
+        private ComboBox KEY_RES_Output = new ComboBox();
+        private ComboBox Crop_RES_Output = new ComboBox();
+        private ComboBox CB_Output_Resolution = new ComboBox();
+
+        public SerialComApps()
+        {
+            InitializeComponent();
+            m_Port = new Connector(MySerialPort);
+        }
+
         /// <summary>
         /// Handles a committed pick in any output resolution list: builds an 8-byte command, sends
         /// it only when the port is open, waits for the acknowledgement, then updates the stored
@@ -470,5 +520,46 @@ namespace SerialCom
                 }
             }
         }
+
+        /// <summary>
+        /// Waits up to about timeout ms for the 6-byte reply to the frame just sent, then reads it.
+        /// </summary>
+        private void AckProcess_setting(int timeout)
+        {
+            byte[] CMD_get = new byte[16];
+            int readCNT = 0;
+            for (int i = 0; i < timeout; i++)
+            {
+                Thread.Sleep(1);
+                readCNT = m_Port.GetReadBufferNum;
+                if (readCNT < 6) continue;
+                else break;
+            }
+            m_Port.ReadData(CMD_get, 0, readCNT);
+        }
+
+        /// <summary>
+        /// Rescales the multiview windows from the output size in dev to the size of the new code;
+        /// dev itself is set afterwards by updateOutputResolutionData.
+        /// </summary>
+        private void OutputResolutionChange_Mixer(byte code)
+        {
+            Size size = formatSize(code);
+            if (dev.mvWidth == 0 || dev.mvHeight == 0 || size.Width == 0)
+            {
+                return;
+            }
+            foreach (MultiviewInfo[] windows in new[] { MvWindow, MvWindow2 })
+            {
+                for (int i = 0; i < 4; i++)
+                {
+                    windows[i].posX = windows[i].posX * size.Width / dev.mvWidth;
+                    windows[i].posW = windows[i].posW * size.Width / dev.mvWidth;
+                    windows[i].posY = windows[i].posY * size.Height / dev.mvHeight;
+                    windows[i].posH = windows[i].posH * size.Height / dev.mvHeight;
+                }
+            }
+        }
+
     }
 }

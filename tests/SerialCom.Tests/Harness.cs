@@ -100,9 +100,9 @@ namespace SerialCom.Tests
         }
 
         /// <summary>
-        /// Runs the action and returns the text of each message box it shows, closing them.
+        /// Runs the action and returns the text of each message box it shows, answering each.
         /// </summary>
-        public List<string> Messages(Action action)
+        public List<string> Messages(Action action, DialogResult answer = DialogResult.OK)
         {
             List<string> texts = new List<string>();
             using (System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 50 })
@@ -112,7 +112,7 @@ namespace SerialCom.Tests
                     foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
                     {
                         texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
-                        box.Close();
+                        box.DialogResult = answer;
                     }
                 };
                 closer.Start();
