@@ -486,6 +486,7 @@ namespace SerialCom
             if(canChange && EnableMove)
                 ChangeEachLayout(e.X, e.Y);
             canChange = false;
+            base.OnMouseUp(e);
             return;
         }
 

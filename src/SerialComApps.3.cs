@@ -703,60 +703,234 @@ namespace SerialCom
             OSD.FillColor = OSD_Enable ? OSD.FillSelectedColor : Color.DimGray;
         }
 
+        /// <summary>
+        /// Frames the wall editor; the editor paints its own windows.
+        /// </summary>
         private void VW_Panel_Paint(object sender, PaintEventArgs e)
         {
+            e.Graphics.DrawRectangle(Pens.DimGray, drawWall.Left - 1, drawWall.Top - 1, drawWall.Width + 1, drawWall.Height + 1);
         }
 
+        /// <summary>
+        /// Creates the wall layout editor in VW_Panel, as wide as the panel is left of the controls
+        /// that lie over its right part, at 16:9, and fills VW.dstInfo from its windows.
+        /// </summary>
+        private void createVideoWallEditor()
+        {
+            int width = CB_VW_Mute.Left - VW_Panel.Left - 10;
+            drawWall = new DrawWall(0, 0, width, width * 9 / 16, 1);
+            drawWall.setDefaultBackground(1);
+            drawWall.MouseUp += new MouseEventHandler(VW_Panel_MouseUp);
+            VW_Panel.Controls.Add(drawWall);
+            calculateVedioWall_DivMode(true);
+            UpdatedFocusText();
+        }
+
+        /// <summary>
+        /// The mouse is over the panel around the editor: the numbers show the focused window.
+        /// </summary>
         private void drawWall_Mouseup(object sender, MouseEventArgs e)
         {
+            UpdatedFocusText();
         }
 
         private void UpdatedFocusText()
         {
+            Rectangle rect = drawWall.getFoucsLayout();
+            TB_Rect_HS.Text = rect.X.ToString();
+            TB_Rect_VS.Text = rect.Y.ToString();
+            TB_Rect_Width.Text = rect.Width.ToString();
+            TB_Rect_Height.Text = rect.Height.ToString();
         }
 
-        private void calculateVedioWall_DivMode(bool send)
+        /// <summary>
+        /// Turns the editor's four windows into VW.dstInfo: the rectangle, its end point, how many
+        /// such tiles fit across and down the source (divX, divY) and which of them it is (divS).
+        /// Unless calculateOnly, the tiling is then sent (command 0x51, ID1 = output).
+        /// </summary>
+        private void calculateVedioWall_DivMode(bool calculateOnly)
         {
+            Rectangle[] rects = drawWall.getLayout(0);
+            for (int n = 0; n < 4; n++)
+            {
+                Rectangle r = rects[n];
+                VW.dstInfo[n].x = r.X;
+                VW.dstInfo[n].y = r.Y;
+                VW.dstInfo[n].w = r.Width;
+                VW.dstInfo[n].h = r.Height;
+                VW.dstInfo[n].ex = r.Right;
+                VW.dstInfo[n].ey = r.Bottom;
+                VW.dstInfo[n].divX = (byte)Math.Max(1, (drawWall.realWidth + r.Width / 2) / Math.Max(1, r.Width));
+                VW.dstInfo[n].divY = (byte)Math.Max(1, (drawWall.realHeight + r.Height / 2) / Math.Max(1, r.Height));
+                VW.dstInfo[n].divS = (byte)((r.Y + r.Height / 2) / Math.Max(1, r.Height) * VW.dstInfo[n].divX + (r.X + r.Width / 2) / Math.Max(1, r.Width));
+            }
+            if (calculateOnly)
+            {
+                return;
+            }
+            for (int n = 0; n < 4; n++)
+            {
+                switcherSendCommandN(0x51, (byte)n, 0x00, tilingData(VW.dstInfo[n]), 6);
+            }
+        }
+
+        /// <summary>
+        /// One output's tiling as the device keeps it: x, y, w, h as 16-bit values, divX and divY
+        /// in one byte, divS.
+        /// </summary>
+        private byte[] tilingData(VideoWallOutput o)
+        {
+            return new byte[] { (byte)(o.x >> 8), (byte)o.x, (byte)(o.y >> 8), (byte)o.y, (byte)(o.w >> 8), (byte)o.w,
+                (byte)(o.h >> 8), (byte)o.h, (byte)((o.divX << 4) | (o.divY & 0x0f)), o.divS };
+        }
+
+        /// <summary>
+        /// Reads one tiling register into o; false when the device has none.
+        /// </summary>
+        private bool readTiling(byte CMD, byte ID1, byte ID2, ref VideoWallOutput o)
+        {
+            byte[] GetBuf = new byte[16];
+            if (!switcherReadCommand(CMD, ID1, ID2, 16, ref GetBuf))
+            {
+                return false;
+            }
+            o.x = (GetBuf[6] << 8) | GetBuf[7];
+            o.y = (GetBuf[8] << 8) | GetBuf[9];
+            o.w = (GetBuf[10] << 8) | GetBuf[11];
+            o.h = (GetBuf[12] << 8) | GetBuf[13];
+            o.ex = o.x + o.w;
+            o.ey = o.y + o.h;
+            o.divX = (byte)(GetBuf[14] >> 4);
+            o.divY = (byte)(GetBuf[14] & 0x0f);
+            o.divS = GetBuf[15];
+            return true;
         }
 
         private void vw_paramToPosition()
         {
+            Rectangle[] rects = new Rectangle[4];
+            for (int n = 0; n < 4; n++)
+            {
+                rects[n] = new Rectangle(VW.dstInfo[n].x, VW.dstInfo[n].y, VW.dstInfo[n].w, VW.dstInfo[n].h);
+            }
+            drawWall.setAllLayout(rects);
+            UpdatedFocusText();
         }
 
+        /// <summary>
+        /// Reads the wall's source (command 0x50), each output's tiling (0x51) and the rotation
+        /// (0x52), then shows them.
+        /// </summary>
         private void UpdateVideoWallStatus()
         {
+            byte[] GetBuf = new byte[16];
+            if (switcherReadCommand(0x50, 0x00, 0x00, 8, ref GetBuf))
+            {
+                VW.vwSrc = GetBuf[6];
+            }
+            for (int n = 0; n < 4; n++)
+            {
+                VW.dstInfo[n].src = VW.vwSrc;
+                readTiling(0x51, (byte)n, 0x00, ref VW.dstInfo[n]);
+            }
+            if (switcherReadCommand(0x52, 0x00, 0x00, 8, ref GetBuf))
+            {
+                VW.rotationMode = GetBuf[6];
+                VW.rotationType = GetBuf[7];
+            }
+            updateVideoWallGUI();
         }
 
+        /// <summary>
+        /// Sources 0 to 3 are the inputs; any other value is the wall turned off.
+        /// </summary>
         private void UpdateVideoWallSourceSelect(byte src)
         {
+            VW_Mode_RX1.Checked = src == 0;
+            VW_Mode_RX2.Checked = src == 1;
+            VW_Mode_RX3.Checked = src == 2;
+            VW_Mode_RX4.Checked = src == 3;
+            VW_Mode_Off.Checked = src > 3;
         }
 
         private void VW_Mode_RX1_Click(object sender, EventArgs e)
         {
+            setVideoWallSource((byte)Array.IndexOf(new[] { VW_Mode_RX1, VW_Mode_RX2, VW_Mode_RX3, VW_Mode_RX4 }, sender));
+        }
+
+        private void setVideoWallSource(byte src)
+        {
+            if (!UartIsOpen)
+            {
+                MessageBox.Show("OPEN COM PORT");
+                return;
+            }
+            VW.vwSrc = src;
+            for (int n = 0; n < 4; n++)
+            {
+                VW.dstInfo[n].src = src;
+            }
+            switcherSendCommand(0x50, 0x00, 0x00, src, 0x00);
         }
 
         private void VW_Mode_RX1_CheckedChanged(object sender, EventArgs e)
         {
+            if (VW_Mode_RX1.Checked && VW.srcInfo[0].w > 0)
+            {
+                drawWall.setInputResolution(VW.srcInfo[0].w, VW.srcInfo[0].h);
+            }
         }
 
         private void VW_Mode_RX2_CheckedChanged(object sender, EventArgs e)
         {
+            if (VW_Mode_RX2.Checked && VW.srcInfo[1].w > 0)
+            {
+                drawWall.setInputResolution(VW.srcInfo[1].w, VW.srcInfo[1].h);
+            }
         }
 
         private void VW_Mode_Click(object sender, EventArgs e)
         {
+            setVideoWallSource(0x04);
         }
 
+        /// <summary>
+        /// VW{rows}x{columns}: lays the outputs out in that grid, row by row, and sends it.
+        /// </summary>
         private void VW_DefaultMode_Click(object sender, EventArgs e)
         {
+            string name = ((Control)sender).Name;
+            int rows = name[2] - '0';
+            int columns = name[4] - '0';
+            drawWall.rePaint(rows, columns, rows * columns / 4);
+            calculateVedioWall_DivMode(false);
+            UpdatedFocusText();
         }
 
         private void Btn_ViewTV_Click(object sender, EventArgs e)
         {
+            drawWall.setFocus(Array.IndexOf(new[] { VW1, VW2, VW3, VW4 }, sender));
+            UpdatedFocusText();
         }
 
         private void vw_set1_Click(object sender, EventArgs e)
         {
+            int x, y, w, h;
+            try
+            {
+                x = int.Parse(TB_Rect_HS.Text);
+                y = int.Parse(TB_Rect_VS.Text);
+                w = int.Parse(TB_Rect_Width.Text);
+                h = int.Parse(TB_Rect_Height.Text);
+            }
+            catch (Exception)
+            {
+                MessageBox.Show("H Start, V Start, Width and Height must be whole numbers");
+                UpdatedFocusText();
+                return;
+            }
+            drawWall.setFoucsLayout(x, y, w, h);
+            calculateVedioWall_DivMode(false);
         }
 
         private void TB_Rect_Width_TextChanged(object sender, EventArgs e)
@@ -767,52 +941,181 @@ namespace SerialCom
         {
         }
 
+        /// <summary>
+        /// Recalls preset P1 to P8: the layout saved on the device (command 0x54, ID1 = slot,
+        /// ID2 = output) becomes the wall's and is sent.
+        /// </summary>
         private void VW_P1_Click(object sender, EventArgs e)
         {
+            if (!UartIsOpen)
+            {
+                MessageBox.Show("OPEN COM PORT");
+                return;
+            }
+            byte slot = (byte)(int.Parse(((Control)sender).Text.Substring(1)) - 1);
+            VideoWallPresetInfo preset = new VideoWallPresetInfo { dstInfo = new VideoWallOutput[4] };
+            for (int n = 0; n < 4; n++)
+            {
+                if (!readTiling(0x54, slot, (byte)n, ref preset.dstInfo[n]))
+                {
+                    MessageBox.Show("Preset " + (slot + 1) + " is empty");
+                    return;
+                }
+                preset.dstInfo[n].src = VW.vwSrc;
+            }
+            VW.dstInfo = preset.dstInfo;
+            vw_paramToPosition();
+            calculateVedioWall_DivMode(false);
         }
 
         private void VW_Preset_Save_Click(object sender, EventArgs e)
         {
+            if (!UartIsOpen)
+            {
+                MessageBox.Show("OPEN COM PORT");
+                return;
+            }
+            for (int n = 0; n < 4; n++)
+            {
+                switcherSendCommandN(0x54, (byte)CB_VW_Preset_Save.SelectedIndex, (byte)n, tilingData(VW.dstInfo[n]), 6);
+            }
         }
 
         private void VW_source_res_SelectionChangeCommitted(object sender, EventArgs e)
         {
+            InputInfo input = VW.srcInfo[VW_source_res.SelectedIndex];
+            if (input.w > 0)
+            {
+                drawWall.setInputResolution(input.w, input.h);
+            }
         }
 
+        /// <summary>
+        /// Mutes or unmutes the video of all four outputs (bit 0 of Matrix[n].mute).
+        /// </summary>
         private void Output_Mute(object sender, EventArgs e)
         {
+            for (int n = 0; n < 4; n++)
+            {
+                Matrix[n].mute = (byte)((Matrix[n].mute & 0xfe) | (CB_VW_Mute.SelectedIndex == 1 ? 0x01 : 0x00));
+                sendMatrixInfo(n);
+            }
         }
 
+        /// <summary>
+        /// HDMI: the outputs' audio follows their video; SPDIF: fixed (bit 7) to the SPDIF input (4).
+        /// </summary>
         private void VW_Audio_Output_SelectionChangeCommitted(object sender, EventArgs e)
         {
+            for (int n = 0; n < 4; n++)
+            {
+                Matrix[n].audio = (byte)(CB_Audio_In.SelectedIndex == 1 ? 0x84 : Matrix[n].src);
+                sendMatrixInfo(n);
+            }
         }
 
+        /// <summary>
+        /// A 90 degree wall: sends the rotation (command 0x52: 0 for 1x2, 1 for 2x1; 0 right, 1
+        /// left), then lays the wall out in that grid and sends it.
+        /// </summary>
         private void CallRotationTwice(object sender, EventArgs e)
         {
+            if (CB_VW_Rot.SelectedIndex < 0)
+            {
+                return;
+            }
+            VW.rotationMode = (byte)(CB_VW_Rot.SelectedIndex / 2);
+            VW.rotationType = (byte)(CB_VW_Rot.SelectedIndex % 2);
+            switcherSendCommand(0x52, 0x00, 0x00, VW.rotationMode, VW.rotationType);
+            drawWall.rePaint(VW.rotationMode + 1, 2 - VW.rotationMode, 0);
+            calculateVedioWall_DivMode(false);
         }
 
+        /// <summary>
+        /// Piece(←): each output takes the tile of the output after it.
+        /// </summary>
         private void Piece1_Click(object sender, EventArgs e)
         {
+            shiftPieces(1);
         }
 
+        private void shiftPieces(int step)
+        {
+            VideoWallOutput[] tiles = (VideoWallOutput[])VW.dstInfo.Clone();
+            for (int n = 0; n < 4; n++)
+            {
+                VW.dstInfo[n] = tiles[(n + step) % 4];
+            }
+            vw_paramToPosition();
+            calculateVedioWall_DivMode(false);
+        }
+
+        /// <summary>
+        /// Piece(→): each output takes the tile of the output before it.
+        /// </summary>
         private void Piece2_Click(object sender, EventArgs e)
         {
+            shiftPieces(3);
         }
 
+        /// <summary>
+        /// Flip off or on for one output (command 0x57, ID1 = output).
+        /// </summary>
         private void Output_Flip(object sender, EventArgs e)
         {
+            int n = Array.IndexOf(new[] { CB_Flip_Mode1, CB_Flip_Mode2, CB_Flip_Mode3, CB_Flip_Mode4 }, sender);
+            switcherSendCommand(0x57, (byte)n, 0x00, (byte)((ComboBox)sender).SelectedIndex, 0x00);
         }
 
+        /// <summary>
+        /// Turns the whole wall by 180 degrees (command 0x58).
+        /// </summary>
         private void CB_Quick_Flip_Click(object sender, EventArgs e)
         {
+            if (!UartIsOpen)
+            {
+                MessageBox.Show("OPEN COM PORT");
+                return;
+            }
+            switcherSendCommand(0x58, 0x00, 0x00, 0x01, 0x00);
         }
 
+        /// <summary>
+        /// Moves one edge of the focused output's picture by the chosen step, or shifts it
+        /// horizontally or vertically, and sends the edges (command 0x53: SU, SD, SL, SR as 16-bit
+        /// values).
+        /// </summary>
         private void VWR_Top_P_Click(object sender, EventArgs e)
         {
+            int step = RB_ROT_2PX.Checked ? 2 : RB_ROT_8PX.Checked ? 8 : 4;
+            string name = ((Control)sender).Name;
+            if (name.EndsWith("_N"))
+            {
+                step = -step;
+            }
+            int n = drawWall.getFocus();
+            if (name.StartsWith("VWR_Top")) VW.dstInfo[n].SU += step;
+            else if (name.StartsWith("VWR_Botton")) VW.dstInfo[n].SD += step;
+            else if (name.StartsWith("VWR_Left")) VW.dstInfo[n].SL += step;
+            else if (name.StartsWith("VWR_Right")) VW.dstInfo[n].SR += step;
+            else if (name.StartsWith("VWR_Horizontal"))
+            {
+                VW.dstInfo[n].SL += step;
+                VW.dstInfo[n].SR -= step;
+            }
+            else
+            {
+                VW.dstInfo[n].SU += step;
+                VW.dstInfo[n].SD -= step;
+            }
+            VideoWallOutput o = VW.dstInfo[n];
+            byte[] data = { (byte)(o.SU >> 8), (byte)o.SU, (byte)(o.SD >> 8), (byte)o.SD, (byte)(o.SL >> 8), (byte)o.SL, (byte)(o.SR >> 8), (byte)o.SR };
+            switcherSendCommandN(0x53, (byte)n, 0x00, data, 6);
         }
 
         private void checkBox1_Click(object sender, EventArgs e)
         {
+            switcherSendCommand(0x59, 0x00, 0x00, (byte)(checkBox1.Checked ? 1 : 0), 0x00);
         }
 
         private void LearnEDID_SelectionChangeCommitted(object sender, EventArgs e)

@@ -192,6 +192,7 @@ namespace SerialCom
             }
             UartIsOpen = true;
             PortStatus.Text = "OPEN";
+            UpdateVideoWallStatus();
             GetDeviceStatusTimer.Enabled = true;
         }
 

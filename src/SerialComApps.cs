@@ -46,6 +46,7 @@ namespace SerialCom
         private bool LkeyEnable_PVW = true;
         private string Lock_hdcp = "";
         private bool OSD_Enable = false;
+        private DrawWall drawWall;
 
         // Lists that the code fills and reads but that the window does not show.
         private ComboBox comboBox_SceneName = new ComboBox { Items = { "Scene 1" } };
@@ -57,6 +58,7 @@ namespace SerialCom
         {
             InitializeComponent();
             m_Port = new Connector(MySerialPort);
+            createVideoWallEditor();
         }
 
         /// <summary>

@@ -19,10 +19,10 @@ namespace SerialCom.Tests
         [Fact]
         public void OpenAndCloseShowThePortState()
         {
-            using (new Device())
+            using (Device device = new Device())
             using (App app = new App())
             {
-                app.Open();
+                app.Open(device);
                 Assert.Equal("OPEN", app.Get<Label>("PortStatus").Text);
                 Assert.True(app.Get<bool>("UartIsOpen"));
                 app.Click("PIC_CLOSE_Click", "PIC_CLOSE");
@@ -50,7 +50,7 @@ namespace SerialCom.Tests
             using (Device device = new Device())
             using (App app = new App())
             {
-                app.Open();
+                app.Open(device);
                 app.Call("switcherSendCommand", (byte)0x21, (byte)0x01, (byte)0xbf, (byte)0x00, (byte)0x02);
                 byte[] reply = new byte[16];
                 object[] args = { (byte)0x21, (byte)0x01, (byte)0xbf, 8, reply };

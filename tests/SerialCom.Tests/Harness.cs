@@ -92,11 +92,15 @@ namespace SerialCom.Tests
             Call(handler, Get<object>(control), EventArgs.Empty);
         }
 
-        public void Open()
+        /// <summary>
+        /// Opens the stand-in's port as a user would, then forgets the frames the opening sent.
+        /// </summary>
+        public void Open(Device device)
         {
             Get<ComboBox>("ComSel").Items.Add(Device.Link);
             Get<ComboBox>("ComSel").SelectedItem = Device.Link;
             Click("PIC_OPEN_Click", "PIC_OPEN");
+            device.Received();
         }
 
         /// <summary>

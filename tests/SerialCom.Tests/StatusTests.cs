@@ -9,10 +9,10 @@ namespace SerialCom.Tests
         [Fact]
         public void RefreshShowsTheInputsAndOutputResolution()
         {
-            using (new Device())
+            using (Device device = new Device())
             using (App app = new App())
             {
-                app.Open();
+                app.Open(device);
                 app.Click("button1_Click_1", "Update_Status");
                 Assert.Equal("V", app.Get<Label>("Status_IN1_C").Text);
                 Assert.Equal("1920x1080p60", app.Get<Label>("Status_IN1_R").Text);
@@ -29,7 +29,7 @@ namespace SerialCom.Tests
             using (Device device = new Device())
             using (App app = new App())
             {
-                app.Open();
+                app.Open(device);
                 ComboBox list = app.Get<ComboBox>("RES_Output_VW");
                 list.SelectedIndex = 7;
                 app.Call("RES_Output_SelectionChangeCommitted", list, System.EventArgs.Empty);
@@ -46,7 +46,7 @@ namespace SerialCom.Tests
             using (Device device = new Device())
             using (App app = new App())
             {
-                app.Open();
+                app.Open(device);
                 app.Click("BN_Version_Click", "BN_Version");
                 Assert.Equal("V1.07", app.Get<Label>("Text_FR").Text);
                 app.Click("BN_IP_Read_Click", "BN_IP_Read");
@@ -67,7 +67,7 @@ namespace SerialCom.Tests
             using (Device device = new Device())
             using (App app = new App())
             {
-                app.Open();
+                app.Open(device);
                 app.Get<TextBox>("Mask").Text = "255.255.0";
                 Assert.StartsWith("Enter each address", Assert.Single(app.Messages(() => app.Click("BN_IP_Write_Click", "BN_IP_Write"))));
                 Assert.Empty(device.Received());
@@ -80,7 +80,7 @@ namespace SerialCom.Tests
             using (Device device = new Device())
             using (App app = new App())
             {
-                app.Open();
+                app.Open(device);
                 app.Click("button1_Click_1", "Update_Status");
                 device.Received();
                 app.Get<ComboBox>("CB_HDCP_TX").SelectedIndex = 2;
@@ -100,7 +100,7 @@ namespace SerialCom.Tests
             using (Device device = new Device())
             using (App app = new App())
             {
-                app.Open();
+                app.Open(device);
                 app.Messages(() => app.Click("BN_FactoryReset_Click_1", "BN_FactoryReset"), DialogResult.No);
                 Assert.Empty(device.Received());
                 app.Messages(() => app.Click("BN_FactoryReset_Click_1", "BN_FactoryReset"), DialogResult.Yes);
@@ -114,7 +114,7 @@ namespace SerialCom.Tests
             using (Device device = new Device())
             using (App app = new App())
             {
-                app.Open();
+                app.Open(device);
                 app.Click("button1_Click_1", "Update_Status");
                 device.Received();
                 app.Get<RadioButton>("RB_HDCP_IN2_OFF").Checked = true;
