@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using System.IO;
 using System.IO.Ports;
 using System.Drawing;
 using System.Text.RegularExpressions;
@@ -1118,16 +1119,59 @@ namespace SerialCom
             switcherSendCommand(0x59, 0x00, 0x00, (byte)(checkBox1.Checked ? 1 : 0), 0x00);
         }
 
+        /// <summary>
+        /// The EDID an input offers (Matrix[n].edid, sent with the rest of Matrix[n]).
+        /// </summary>
         private void LearnEDID_SelectionChangeCommitted(object sender, EventArgs e)
         {
+            if (!UartIsOpen)
+            {
+                MessageBox.Show("OPEN COM PORT");
+                return;
+            }
+            int n = Array.IndexOf(new[] { EDID_RX1, EDID_RX2, EDID_RX3, EDID_RX4 }, sender);
+            Matrix[n].edid = (byte)((ComboBox)sender).SelectedIndex;
+            sendMatrixInfo(n);
         }
 
         private void LoadEDID_Click(object sender, EventArgs e)
         {
+            if (OpenFile.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
+            byte[] data = File.ReadAllBytes(OpenFile.FileName);
+            if (data.Length == 0 || data.Length % 128 != 0)
+            {
+                MessageBox.Show("An EDID file holds whole 128-byte blocks; " + Path.GetFileName(OpenFile.FileName) + " has " + data.Length + " bytes");
+                return;
+            }
+            userEdid = data;
+            EDIDFilePath.Text = Path.GetFileName(OpenFile.FileName);
         }
 
+        /// <summary>
+        /// Sends the loaded EDID to the user slot chosen in CB_UserEDID, one 128-byte block a frame
+        /// (command 0x60, ID1 = slot, ID2 = block).
+        /// </summary>
         private void UserEDID_Click(object sender, EventArgs e)
         {
+            if (!UartIsOpen)
+            {
+                MessageBox.Show("OPEN COM PORT");
+                return;
+            }
+            if (userEdid == null)
+            {
+                MessageBox.Show("Load an EDID file first");
+                return;
+            }
+            for (int block = 0; block < userEdid.Length / 128; block++)
+            {
+                byte[] data = new byte[128];
+                Array.Copy(userEdid, block * 128, data, 0, 128);
+                switcherSendCommandN(0x60, (byte)CB_UserEDID.SelectedIndex, (byte)block, data, 6);
+            }
         }
 
         private void portMapping_Click(object sender, EventArgs e)

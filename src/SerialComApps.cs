@@ -47,6 +47,7 @@ namespace SerialCom
         private string Lock_hdcp = "";
         private bool OSD_Enable = false;
         private DrawWall drawWall;
+        private byte[] userEdid;
 
         // Lists that the code fills and reads but that the window does not show.
         private ComboBox comboBox_SceneName = new ComboBox { Items = { "Scene 1" } };

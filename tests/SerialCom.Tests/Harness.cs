@@ -104,18 +104,25 @@ namespace SerialCom.Tests
         }
 
         /// <summary>
-        /// Runs the action and returns the text of each message box it shows, answering each.
+        /// Runs the action and returns the text of each message box it shows, answering each; the
+        /// form's file dialog, if it opens, is answered with file.
         /// </summary>
-        public List<string> Messages(Action action, DialogResult answer = DialogResult.OK)
+        public List<string> Messages(Action action, DialogResult answer = DialogResult.OK, string file = null)
         {
             List<string> texts = new List<string>();
+            FileDialog dialog = Get<FileDialog>("OpenFile");
             using (System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 50 })
             {
                 closer.Tick += (s, e) =>
                 {
+                    if (file != null && ((Form)Private(dialog, "form")).Visible)
+                    {
+                        ((ComboBox)Private(dialog, "fileNameComboBox")).Text = file;
+                        ((Button)Private(dialog, "openSaveButton")).PerformClick();
+                    }
                     foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
                     {
-                        texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
+                        texts.Add((string)Private(box, "msgbox_text"));
                         box.DialogResult = answer;
                     }
                 };
@@ -123,6 +130,12 @@ namespace SerialCom.Tests
                 action();
             }
             return texts;
+        }
+
+        private static object Private(object owner, string name)
+        {
+            return owner.GetType().BaseType.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(owner)
+                ?? owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
         }
 
         public void Dispose()
