@@ -1174,44 +1174,111 @@ namespace SerialCom
             }
         }
 
+        /// <summary>
+        /// O{output}I{input} routes the input's video to the output; OAI{input} routes its audio
+        /// to every output, keeping the fixed bit.
+        /// </summary>
         private void portMapping_Click(object sender, EventArgs e)
         {
+            string name = ((Control)sender).Name;
+            byte input = (byte)(name[name.Length - 1] - '1');
+            for (int n = 0; n < 4; n++)
+            {
+                if (name[1] == 'A')
+                {
+                    Matrix[n].audio = (byte)((Matrix[n].audio & 0x80) | input);
+                }
+                else if (n == name[1] - '1')
+                {
+                    Matrix[n].src = input;
+                }
+                else
+                {
+                    continue;
+                }
+                sendMatrixInfo(n);
+            }
         }
 
+        /// <summary>
+        /// O{n}Mute sets bit 0 (video) of Matrix[n].mute, S{n}Mute bit 1 (audio), OAMute bit 1
+        /// of every output.
+        /// </summary>
         private void portMute_Click(object sender, EventArgs e)
         {
+            CheckBox box = (CheckBox)sender;
+            byte bit = (byte)(box.Name[0] == 'O' && box.Name[1] != 'A' ? 0x01 : 0x02);
+            for (int n = 0; n < 4; n++)
+            {
+                if (box.Name[1] != 'A' && n != box.Name[1] - '1')
+                {
+                    continue;
+                }
+                Matrix[n].mute = (byte)(box.Checked ? Matrix[n].mute | bit : Matrix[n].mute & ~bit);
+                sendMatrixInfo(n);
+            }
         }
 
+        /// <summary>
+        /// The audio source of one output (low nibble of Matrix[n].audio; 4 is SPDIF).
+        /// </summary>
         private void Audio_Output_SelectionChangeCommitted(object sender, EventArgs e)
         {
+            int n = Array.IndexOf(new[] { CB_Audio_Tx1, CB_Audio_Tx2, CB_Audio_Tx3, CB_Audio_Tx4 }, sender);
+            Matrix[n].audio = (byte)((Matrix[n].audio & 0x80) | ((ComboBox)sender).SelectedIndex);
+            sendMatrixInfo(n);
         }
 
+        /// <summary>
+        /// Fixed audio (bit 7 of Matrix[n].audio): the output plays the source in its audio list
+        /// instead of following its video.
+        /// </summary>
         private void OA1Fixed_Click(object sender, EventArgs e)
         {
+            CheckBox box = (CheckBox)sender;
+            int n = Array.IndexOf(new[] { OA1Fixed, OA2Fixed, OA3Fixed, OA4Fixed }, box);
+            Matrix[n].audio = (byte)(box.Checked ? Matrix[n].audio | 0x80 : Matrix[n].audio & 0x7f);
+            new[] { CB_Audio_Tx1, CB_Audio_Tx2, CB_Audio_Tx3, CB_Audio_Tx4 }[n].Enabled = box.Checked;
+            sendMatrixInfo(n);
         }
 
         private void CB_EXT_AudioPath_SelectionChangeCommitted(object sender, EventArgs e)
         {
+            dev.extAudioPath = (byte)CB_EXT_AudioPath.SelectedIndex;
+            sendDeviceInfo();
         }
 
         private void RST_tx1_Click(object sender, EventArgs e)
         {
+            resetTransmitters(0x01);
+        }
+
+        /// <summary>
+        /// Resets the HDMI transmitters whose bits are set in mask (command 0x13).
+        /// </summary>
+        private void resetTransmitters(byte mask)
+        {
+            switcherSendCommand(0x13, 0x00, 0x00, mask, 0x00);
         }
 
         private void RST_tx2_Click(object sender, EventArgs e)
         {
+            resetTransmitters(0x02);
         }
 
         private void RST_tx3_Click(object sender, EventArgs e)
         {
+            resetTransmitters(0x04);
         }
 
         private void RST_tx4_Click(object sender, EventArgs e)
         {
+            resetTransmitters(0x08);
         }
 
         private void RST_tx_all_Click(object sender, EventArgs e)
         {
+            resetTransmitters(0x0f);
         }
 
         private void updateMultiviewSourceSelection()
