@@ -485,6 +485,7 @@ namespace SerialCom
                 ChangeEachLayout(e.X, e.Y);
             }
             canChange = false;
+            base.OnMouseUp(e);
         }
 
         protected override void OnMouseDown(MouseEventArgs e)

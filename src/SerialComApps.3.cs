@@ -1283,70 +1283,304 @@ namespace SerialCom
 
         private void updateMultiviewSourceSelection()
         {
+            ComboBox[] lists = { mx1_srcSel, mx2_srcSel, mx3_srcSel, mx4_srcSel };
+            MultiviewInfo[] windows = currentMvSet();
+            for (int i = 0; i < 4; i++)
+            {
+                if (windows[i].src < lists[i].Items.Count)
+                {
+                    lists[i].SelectedIndex = windows[i].src;
+                }
+            }
         }
 
+        /// <summary>
+        /// The window set RB_MV1 or RB_MV2 chooses.
+        /// </summary>
+        private MultiviewInfo[] currentMvSet()
+        {
+            return RB_MV1.Checked ? MvWindow : MvWindow2;
+        }
+
+        /// <summary>
+        /// The multiview layout editor in mvPanel, at the output size; both window sets start
+        /// from its four windows, each on its own layer.
+        /// </summary>
+        private void createMultiviewEditor()
+        {
+            mvEditor = new DrawCustomRec(0, 0, mvPanel.Width, mvPanel.Height, 1);
+            mvEditor.MouseUp += new MouseEventHandler(drawMv_Mouseup);
+            mvPanel.Controls.Add(mvEditor);
+            Rectangle[] rects = mvEditor.getLayout(0);
+            for (int i = 0; i < 4; i++)
+            {
+                MvWindow[i] = new MultiviewInfo { layer = (byte)i, posX = rects[i].X, posY = rects[i].Y, posW = rects[i].Width, posH = rects[i].Height };
+                MvWindow2[i] = MvWindow[i];
+            }
+        }
+
+        /// <summary>
+        /// One window as the device keeps it: source, layer, then x, y, w, h as 16-bit values.
+        /// </summary>
+        private byte[] windowData(MultiviewInfo w)
+        {
+            return new byte[] { w.src, w.layer, (byte)(w.posX >> 8), (byte)w.posX, (byte)(w.posY >> 8), (byte)w.posY,
+                (byte)(w.posW >> 8), (byte)w.posW, (byte)(w.posH >> 8), (byte)w.posH };
+        }
+
+        /// <summary>
+        /// Sends the four windows of the chosen set (command 0x14, ID1 = set, ID2 = window).
+        /// </summary>
+        private void sendMultiviewLayout()
+        {
+            MultiviewInfo[] windows = currentMvSet();
+            for (int i = 0; i < 4; i++)
+            {
+                switcherSendCommandN(0x14, (byte)(RB_MV1.Checked ? 0 : 1), (byte)i, windowData(windows[i]), 6);
+            }
+        }
+
+        /// <summary>
+        /// Layer1 to Layer4, front to back, show the picture of the window on that layer.
+        /// </summary>
         private void UpdateLayerImage()
         {
+            PictureBox[] layers = { Layer1, Layer2, Layer3, Layer4 };
+            Image[] pictures = { Properties.Resources.win1, Properties.Resources.win2, Properties.Resources.win3, Properties.Resources.win4 };
+            MultiviewInfo[] windows = currentMvSet();
+            for (int i = 0; i < 4; i++)
+            {
+                if (windows[i].layer < 4)
+                {
+                    layers[windows[i].layer].Image = pictures[i];
+                }
+            }
         }
 
         private void updateMultiviewBorderCtrl()
         {
+            MultiviewInfo window = currentMvSet()[mvEditor.getFocus()];
+            mv_borderEnable.Checked = window.brEnable;
+            S_MxBrThickness.Value = window.brThickness;
+            T_MxBrThickness.Text = window.brThickness.ToString();
+            Text_BorderColor.BackColor = window.brColor;
         }
 
+        /// <summary>
+        /// Puts the chosen set's windows, in output pixels, into the editor and the focused one
+        /// into mv_x, mv_y, mv_w and mv_h.
+        /// </summary>
         private void update_MultiviewWindowLayput()
         {
+            MultiviewInfo[] windows = currentMvSet();
+            int focus = mvEditor.getFocus();
+            if (dev.mvWidth > 0)
+            {
+                mvEditor.setOutputResolution(dev.mvWidth, dev.mvHeight);
+            }
+            for (int i = 0; i < 4; i++)
+            {
+                mvEditor.setFocus(i);
+                mvEditor.setFoucsLayout(windows[i].posX, windows[i].posY, windows[i].posW, windows[i].posH);
+            }
+            mvEditor.setFocus(focus);
+            mv_x.Text = windows[focus].posX.ToString();
+            mv_y.Text = windows[focus].posY.ToString();
+            mv_w.Text = windows[focus].posW.ToString();
+            mv_h.Text = windows[focus].posH.ToString();
         }
 
+        /// <summary>
+        /// Sends one window's border (command 0x15, ID1 = set, ID2 = window: enable, thickness, R, G, B).
+        /// </summary>
         private void modifyMxierBorder(int index, bool enable, Color color, byte thickness)
         {
+            byte[] data = { (byte)(enable ? 1 : 0), thickness, color.R, color.G, color.B };
+            switcherSendCommandN(0x15, (byte)(RB_MV1.Checked ? 0 : 1), (byte)index, data, 6);
         }
 
+        /// <summary>
+        /// Recalls preset P1 to P8: both window sets saved on the device (command 0x16, ID1 = slot,
+        /// ID2 = set * 4 + window) replace the current ones, and the chosen set is sent.
+        /// </summary>
         private void MV_P1_Click(object sender, EventArgs e)
         {
+            if (!UartIsOpen)
+            {
+                MessageBox.Show("OPEN COM PORT");
+                return;
+            }
+            byte slot = (byte)(int.Parse(((Control)sender).Text.Substring(1)) - 1);
+            MultiviewPresetInfo preset = new MultiviewPresetInfo { MD1 = (MultiviewInfo[])MvWindow.Clone(), MD2 = (MultiviewInfo[])MvWindow2.Clone() };
+            byte[] GetBuf = new byte[16];
+            for (int i = 0; i < 8; i++)
+            {
+                if (!switcherReadCommand(0x16, slot, (byte)i, 16, ref GetBuf))
+                {
+                    MessageBox.Show("Preset " + (slot + 1) + " is empty");
+                    return;
+                }
+                MultiviewInfo[] windows = i < 4 ? preset.MD1 : preset.MD2;
+                windows[i % 4].src = GetBuf[6];
+                windows[i % 4].layer = GetBuf[7];
+                windows[i % 4].posX = (GetBuf[8] << 8) | GetBuf[9];
+                windows[i % 4].posY = (GetBuf[10] << 8) | GetBuf[11];
+                windows[i % 4].posW = (GetBuf[12] << 8) | GetBuf[13];
+                windows[i % 4].posH = (GetBuf[14] << 8) | GetBuf[15];
+            }
+            MvWindow = preset.MD1;
+            MvWindow2 = preset.MD2;
+            updateMultiviewGUI();
+            sendMultiviewLayout();
         }
 
         private void BN_PresetSave_Click(object sender, EventArgs e)
         {
+            if (!UartIsOpen)
+            {
+                MessageBox.Show("OPEN COM PORT");
+                return;
+            }
+            for (int i = 0; i < 8; i++)
+            {
+                MultiviewInfo window = i < 4 ? MvWindow[i] : MvWindow2[i % 4];
+                switcherSendCommandN(0x16, (byte)CB_Preset_Save.SelectedIndex, (byte)i, windowData(window), 6);
+            }
         }
 
+        /// <summary>
+        /// Multiview 1 or 2: the device mode and the window set the page edits.
+        /// </summary>
         private void RB_MV1_Click(object sender, EventArgs e)
         {
+            dev.Mode = (byte)(RB_MV1.Checked ? 1 : 2);
+            sendDeviceInfo();
+            updateMultiviewGUI();
         }
 
+        /// <summary>
+        /// Lays the four windows of the chosen set out in the pattern of the picture (2x2, or one
+        /// large window with three small ones above, below, left or right of it) at the output
+        /// size, and sends them.
+        /// </summary>
         private void PIP_mode_Click(object sender, EventArgs e)
         {
+            // The editor starts at 1920x1080 until a status read gives the output size.
+            int w = dev.mvWidth > 0 ? dev.mvWidth : 1920;
+            int h = dev.mvWidth > 0 ? dev.mvHeight : 1080;
+            Rectangle[] rects;
+            if (sender == PIP_2X2)
+                rects = new[] { new Rectangle(0, 0, w / 2, h / 2), new Rectangle(w / 2, 0, w / 2, h / 2), new Rectangle(0, h / 2, w / 2, h / 2), new Rectangle(w / 2, h / 2, w / 2, h / 2) };
+            else if (sender == PIP_1_3_U)
+                rects = new[] { new Rectangle(0, 0, w, h * 2 / 3), new Rectangle(0, h * 2 / 3, w / 3, h / 3), new Rectangle(w / 3, h * 2 / 3, w / 3, h / 3), new Rectangle(w * 2 / 3, h * 2 / 3, w / 3, h / 3) };
+            else if (sender == PIP_1_3_B)
+                rects = new[] { new Rectangle(0, h / 3, w, h * 2 / 3), new Rectangle(0, 0, w / 3, h / 3), new Rectangle(w / 3, 0, w / 3, h / 3), new Rectangle(w * 2 / 3, 0, w / 3, h / 3) };
+            else if (sender == PIP_1_3_L)
+                rects = new[] { new Rectangle(0, 0, w * 2 / 3, h), new Rectangle(w * 2 / 3, 0, w / 3, h / 3), new Rectangle(w * 2 / 3, h / 3, w / 3, h / 3), new Rectangle(w * 2 / 3, h * 2 / 3, w / 3, h / 3) };
+            else
+                rects = new[] { new Rectangle(w / 3, 0, w * 2 / 3, h), new Rectangle(0, 0, w / 3, h / 3), new Rectangle(0, h / 3, w / 3, h / 3), new Rectangle(0, h * 2 / 3, w / 3, h / 3) };
+            MultiviewInfo[] windows = currentMvSet();
+            for (int i = 0; i < 4; i++)
+            {
+                windows[i].posX = rects[i].X;
+                windows[i].posY = rects[i].Y;
+                windows[i].posW = rects[i].Width;
+                windows[i].posH = rects[i].Height;
+            }
+            update_MultiviewWindowLayput();
+            sendMultiviewLayout();
         }
 
         private void mv_set_Click(object sender, EventArgs e)
         {
+            try
+            {
+                mvEditor.setFoucsLayout(int.Parse(mv_x.Text), int.Parse(mv_y.Text), int.Parse(mv_w.Text), int.Parse(mv_h.Text));
+            }
+            catch (Exception)
+            {
+                MessageBox.Show("x, y, w and h must be whole numbers");
+                return;
+            }
+            drawMv_Mouseup(sender, null);
         }
 
         private void mv_apply_Click(object sender, EventArgs e)
         {
+            if (!UartIsOpen)
+            {
+                MessageBox.Show("OPEN COM PORT");
+                return;
+            }
+            sendMultiviewLayout();
         }
 
         private void mv_sourceSelect_SelectionChangeCommitted(object sender, EventArgs e)
         {
+            int i = Array.IndexOf(new[] { mx1_srcSel, mx2_srcSel, mx3_srcSel, mx4_srcSel }, sender);
+            currentMvSet()[i].src = (byte)((ComboBox)sender).SelectedIndex;
+            switcherSendCommandN(0x14, (byte)(RB_MV1.Checked ? 0 : 1), (byte)i, windowData(currentMvSet()[i]), 6);
         }
 
         private void MvWindowSelect_Click(object sender, EventArgs e)
         {
+            mvEditor.setFocus(Array.IndexOf(new[] { mv1, mv2, mv3, mv4 }, sender));
+            updateMultiviewBorderCtrl();
+            update_MultiviewWindowLayput();
         }
 
+        /// <summary>
+        /// Picks the chosen window's border colour and sends its border.
+        /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
+            if (colorDialog1.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
+            int i = mvEditor.getFocus();
+            MultiviewInfo[] windows = currentMvSet();
+            windows[i].brColor = colorDialog1.Color;
+            Text_BorderColor.BackColor = colorDialog1.Color;
+            modifyMxierBorder(i, windows[i].brEnable, windows[i].brColor, windows[i].brThickness);
         }
 
+        /// <summary>
+        /// Takes the editor's windows into the chosen set and shows the focused one in mv_x, mv_y,
+        /// mv_w and mv_h.
+        /// </summary>
         private void drawMv_Mouseup(object sender, MouseEventArgs e)
         {
+            Rectangle[] rects = mvEditor.getLayout(0);
+            MultiviewInfo[] windows = currentMvSet();
+            for (int i = 0; i < 4; i++)
+            {
+                windows[i].posX = rects[i].X;
+                windows[i].posY = rects[i].Y;
+                windows[i].posW = rects[i].Width;
+                windows[i].posH = rects[i].Height;
+            }
+            Rectangle focus = rects[mvEditor.getFocus()];
+            mv_x.Text = focus.X.ToString();
+            mv_y.Text = focus.Y.ToString();
+            mv_w.Text = focus.Width.ToString();
+            mv_h.Text = focus.Height.ToString();
         }
 
+        /// <summary>
+        /// What an HDMI output shows in switcher mode (command 0x17, ID1 = output).
+        /// </summary>
         private void MX_TYPE_OUT3_SelectedIndexChanged(object sender, EventArgs e)
         {
+            int n = Array.IndexOf(new[] { MX_TYPE_OUT1, MX_TYPE_OUT2, MX_TYPE_OUT3, MX_TYPE_OUT4 }, sender);
+            switcherSendCommand(0x17, (byte)n, 0x00, (byte)((ComboBox)sender).SelectedIndex, 0x00);
         }
 
         private void switcherMode_Click(object sender, EventArgs e)
         {
+            dev.Mode = 3;
+            sendDeviceInfo();
+            updateDeviceModeGUI();
         }
 
     }

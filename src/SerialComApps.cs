@@ -47,6 +47,7 @@ namespace SerialCom
         private string Lock_hdcp = "";
         private bool OSD_Enable = false;
         private DrawWall drawWall;
+        private DrawCustomRec mvEditor;
         private byte[] userEdid;
 
         // Lists that the code fills and reads but that the window does not show.
@@ -60,6 +61,7 @@ namespace SerialCom
             InitializeComponent();
             m_Port = new Connector(MySerialPort);
             createVideoWallEditor();
+            createMultiviewEditor();
         }
 
         /// <summary>
@@ -548,7 +550,12 @@ namespace SerialCom
         private void OutputResolutionChange_Mixer(byte code)
         {
             Size size = formatSize(code);
-            if (dev.mvWidth == 0 || dev.mvHeight == 0 || size.Width == 0)
+            if (size.Width == 0)
+            {
+                return;
+            }
+            mvEditor.setOutputResolution(size.Width, size.Height);
+            if (dev.mvWidth == 0 || dev.mvHeight == 0)
             {
                 return;
             }

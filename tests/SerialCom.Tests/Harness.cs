@@ -105,12 +105,13 @@ namespace SerialCom.Tests
 
         /// <summary>
         /// Runs the action and returns the text of each message box it shows, answering each; the
-        /// form's file dialog, if it opens, is answered with file.
+        /// form's file dialog, if it opens, is answered with file, and its colour dialog with OK.
         /// </summary>
         public List<string> Messages(Action action, DialogResult answer = DialogResult.OK, string file = null)
         {
             List<string> texts = new List<string>();
             FileDialog dialog = Get<FileDialog>("OpenFile");
+            ColorDialog colors = Get<ColorDialog>("colorDialog1");
             using (System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 50 })
             {
                 closer.Tick += (s, e) =>
@@ -119,6 +120,10 @@ namespace SerialCom.Tests
                     {
                         ((ComboBox)Private(dialog, "fileNameComboBox")).Text = file;
                         ((Button)Private(dialog, "openSaveButton")).PerformClick();
+                    }
+                    if (((Form)Private(colors, "form")).Visible)
+                    {
+                        ((Button)Private(colors, "okButton")).PerformClick();
                     }
                     foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
                     {
