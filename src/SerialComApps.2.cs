@@ -943,64 +943,162 @@ namespace SerialCom
             switcherSendCommand(0x67, 0x01, 0xbf, 0x00, enBuf);
         }
 
+        /// <summary>
+        /// R_WIPE1 to R_WIPE27 choose wipe patterns 0 to 26; on a wipe transition the pattern is
+        /// sent as transitionTypeSelect sends it.
+        /// </summary>
         private void WIPE_Pattern_Selection_Click(object sender, EventArgs e)
         {
+            wipe_Pattern = (byte)(int.Parse(((Control)sender).Name.Substring("R_WIPE".Length)) - 1);
+            if (transType == true)
+            {
+                switcherSendCommand(0x5f, 0x01, 0xbf, 0x20, wipe_Pattern);
+            }
         }
 
+        /// <summary>
+        /// Wipe edge softness, 0 to 511 (command 0x5E).
+        /// </summary>
         private void PatternSoftnessBar_Scroll(object sender, ScrollEventArgs e)
         {
+            PatternSoftnessValue.Text = PatternSoftnessBar.Value.ToString();
+            switcherSendCommand(0x5e, 0x01, 0xbf, (byte)(PatternSoftnessBar.Value >> 8), (byte)PatternSoftnessBar.Value);
         }
 
         private void PatternSoftnessReset_Click(object sender, EventArgs e)
         {
+            PatternSoftnessBar.Value = 0;
+            PatternSoftnessBar_Scroll(sender, null);
         }
 
+        /// <summary>
+        /// Downstream key level on PGM (command 0x68) and on PVW (0x69), 0 to 4095, shown in percent.
+        /// </summary>
         private void DSK_PGM_Level_Scroll(object sender, ScrollEventArgs e)
         {
+            DSK_PGM_Value.Text = (DSK_PGM_Level.Value * 100 / 4095).ToString() + " %";
+            switcherSendCommand(0x68, 0x01, 0xbf, (byte)(DSK_PGM_Level.Value >> 8), (byte)DSK_PGM_Level.Value);
         }
 
         private void DSK_PVW_Level_Scroll(object sender, ScrollEventArgs e)
         {
+            DSK_PVW_Value.Text = (DSK_PVW_Level.Value * 100 / 4095).ToString() + " %";
+            switcherSendCommand(0x69, 0x01, 0xbf, (byte)(DSK_PVW_Level.Value >> 8), (byte)DSK_PVW_Level.Value);
         }
 
+        /// <summary>
+        /// Chroma key colour (0 green, 1 blue), hue and angle in degrees, 10 degrees a step (command
+        /// 0x66).
+        /// </summary>
         private void setKeyHueAndAngle(object sender, ScrollEventArgs e)
         {
+            int hue = CS_KeyHue.Value * 10;
+            int angle = CS_KeyAngle.Value * 10;
+            byte[] data = { (byte)(RB_BlueKey.Checked ? 1 : 0), (byte)(hue >> 8), (byte)hue, (byte)(angle >> 8), (byte)angle };
+            switcherSendCommandN(0x66, 0x01, 0xbf, data, 6);
         }
 
+        /// <summary>
+        /// Runs the key on and off once: key enabled and taken to full, then back and disabled.
+        /// </summary>
         private void button2_Click(object sender, EventArgs e)
         {
+            if (!UartIsOpen)
+            {
+                return;
+            }
+            SW_Key_Click(sender, e);
+            KEYTransToggle(4095);
+            KEYTransToggle(0);
+            SW_Key_Click(sender, e);
         }
 
+        /// <summary>
+        /// The PIP sliders only note which one moved; CropTimer sends the last change.
+        /// </summary>
         private void CropSilder_Scroll(object sender, ScrollEventArgs e)
         {
+            cropSlider = CropSilder;
+            CropTimer.Start();
         }
 
         private void CropSilder3_Scroll(object sender, ScrollEventArgs e)
         {
+            cropSlider = CropSilder3;
+            CropTimer.Start();
         }
 
+        /// <summary>
+        /// Sends the crop of CropSrcSize (command 0x30, ID1 = source, ID2 = 0 PGM, 1 chroma key):
+        /// Crop_X/Y/W/H in 4K pixels, the size taken to the slider's percent, all at the scale of
+        /// PGM_RES or CHROMA_RES (1080P halves them).
+        /// </summary>
         private void CropTimer_Tick(object sender, EventArgs e)
         {
+            CropTimer.Stop();
+            bool pgm = cropSlider == CropSilder;
+            int scale = (pgm ? PGM_RES : CHROMA_RES).SelectedIndex == 1 ? 1 : 2;
+            int[] crop;
+            try
+            {
+                crop = new[] { int.Parse(Crop_X.Text), int.Parse(Crop_Y.Text), int.Parse(Crop_W.Text) * cropSlider.Value / 100, int.Parse(Crop_H.Text) * cropSlider.Value / 100 };
+            }
+            catch (FormatException)
+            {
+                return;
+            }
+            byte[] data = new byte[8];
+            for (int i = 0; i < 4; i++)
+            {
+                data[i * 2] = (byte)((crop[i] / scale) >> 8);
+                data[i * 2 + 1] = (byte)(crop[i] / scale);
+            }
+            switcherSendCommandN(0x30, (byte)Math.Max(0, CropSrcSize.SelectedIndex), (byte)(pgm ? 0 : 1), data, 6);
         }
 
         private void CB_PIP_MODE_Click(object sender, EventArgs e)
         {
+            switcherSendCommand(0x31, 0x01, 0xbf, (byte)(CB_PIP_MODE.Checked ? 1 : 0), 0x00);
         }
 
+        /// <summary>
+        /// The on-screen cursor on or off (command 0x64).
+        /// </summary>
         private void Cursor_Enable_Click(object sender, EventArgs e)
         {
+            switcherSendCommand(0x64, 0x01, 0xbf, (byte)(RB_Cursor_On.Checked ? 1 : 0), 0x00);
         }
 
+        /// <summary>
+        /// Starts or stops the cursor moving by itself across MousePanel.
+        /// </summary>
         private void BN_Auto_Click(object sender, EventArgs e)
         {
+            autoMouseTimer.Enabled = UartIsOpen && !autoMouseTimer.Enabled;
         }
 
+        /// <summary>
+        /// Sends the pointer's place on MousePanel as a cursor position on the output (command
+        /// 0x65: x, y as 16-bit values), scaled to CB_Cursor_Output_Res (2160p or 1080p).
+        /// </summary>
         private void MousePanel_MouseMove(object sender, MouseEventArgs e)
         {
+            int width = CB_Cursor_Output_Res.SelectedIndex == 0 ? 3840 : 1920;
+            int x = e.X * width / MousePanel.Width;
+            int y = e.Y * (width * 9 / 16) / MousePanel.Height;
+            MouseX.Text = x.ToString();
+            MouseY.Text = y.ToString();
+            switcherSendCommandN(0x65, 0x01, 0xbf, new byte[] { (byte)(x >> 8), (byte)x, (byte)(y >> 8), (byte)y }, 6);
         }
 
+        /// <summary>
+        /// Moves the cursor a thirty-second of the panel along its diagonal each tick, starting
+        /// again at the top left.
+        /// </summary>
         private void autoMouseTimer_Tick(object sender, EventArgs e)
         {
+            autoMouseStep = (autoMouseStep + 1) % 32;
+            MousePanel_MouseMove(MousePanel, new MouseEventArgs(MouseButtons.None, 0, MousePanel.Width * autoMouseStep / 32, MousePanel.Height * autoMouseStep / 32, 0));
         }
 
     }

@@ -45,6 +45,8 @@ namespace SerialCom
         private bool LkeyEnable_PGM = true;
         private bool LkeyEnable_PVW = true;
         private string Lock_hdcp = "";
+        private MB.Controls.ColorSlider cropSlider;
+        private int autoMouseStep;
         private bool OSD_Enable = false;
         private DrawWall drawWall;
         private DrawCustomRec mvEditor;
