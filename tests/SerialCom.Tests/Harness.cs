@@ -58,6 +58,50 @@ namespace SerialCom.Tests
     }
 
     /// <summary>
+    /// Two pseudo-terminals joined by socat: the program opens Link, the test talks on Other.
+    /// </summary>
+    public sealed class Pair : IDisposable
+    {
+        public const string Link = "/dev/ttyUSB92";
+        public const string Other = "/dev/ttyUSB93";
+        private readonly Process process;
+
+        public Pair()
+        {
+            File.Delete(Link);
+            File.Delete(Other);
+            process = Process.Start(new ProcessStartInfo("socat", "pty,raw,echo=0,link=" + Link + " pty,raw,echo=0,link=" + Other) { UseShellExecute = false });
+            for (int i = 0; i < 100 && !(File.Exists(Link) && File.Exists(Other)); i++) Thread.Sleep(50);
+            stream = new FileStream(Other, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1);
+        }
+
+        private readonly FileStream stream;
+
+        public void Write(params byte[] data)
+        {
+            stream.Write(data, 0, data.Length);
+            stream.Flush();
+        }
+
+        /// <summary>
+        /// Reads count bytes arriving on Other.
+        /// </summary>
+        public byte[] Read(int count)
+        {
+            byte[] data = new byte[count];
+            for (int read = 0; read < count; ) read += stream.Read(data, read, count - read);
+            return data;
+        }
+
+        public void Dispose()
+        {
+            stream.Dispose();
+            process.Kill();
+            process.WaitForExit(5000);
+        }
+    }
+
+    /// <summary>
     /// The program's window, shown so that Load runs, with reflection access to its members.
     /// </summary>
     public sealed class App : IDisposable
@@ -97,10 +141,36 @@ namespace SerialCom.Tests
         /// </summary>
         public void Open(Device device)
         {
-            Get<ComboBox>("ComSel").Items.Add(Device.Link);
-            Get<ComboBox>("ComSel").SelectedItem = Device.Link;
-            Click("PIC_OPEN_Click", "PIC_OPEN");
+            Open(Device.Link);
             device.Received();
+        }
+
+        public void Open(string link)
+        {
+            Get<ComboBox>("ComSel").Items.Add(link);
+            Get<ComboBox>("ComSel").SelectedItem = link;
+            Click("PIC_OPEN_Click", "PIC_OPEN");
+        }
+
+        /// <summary>
+        /// Opens one end of the pair and takes in the six wall status reads that opening sends.
+        /// </summary>
+        public void Open(Pair pair)
+        {
+            Open(Pair.Link);
+            pair.Read(36);
+        }
+
+        /// <summary>
+        /// Lets the window's messages run until the condition holds, for at most ten seconds.
+        /// </summary>
+        public void Until(Func<bool> condition)
+        {
+            for (int i = 0; i < 1000 && !condition(); i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
         }
 
         /// <summary>
