@@ -358,11 +358,11 @@ namespace SerialCom
 
         /// <summary>
         /// Periodic status refresh; the timer is held while it reads, so slow replies never stack
-        /// up a second refresh behind the first.
+        /// up a second refresh behind the first, and it waits while the file test has the port.
         /// </summary>
         private void GetDeviceStatusTimer_Tick(object sender, EventArgs e)
         {
-            if (!UartIsOpen)
+            if (!UartIsOpen || InfoBackWork.IsBusy)
             {
                 return;
             }

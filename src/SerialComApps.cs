@@ -18,7 +18,7 @@ namespace SerialCom
         private MultiviewInfo[] MvWindow = new MultiviewInfo[4];
         private MultiviewInfo[] MvWindow2 = new MultiviewInfo[4];
         private VideoWallInfo VW = new VideoWallInfo { srcInfo = new InputInfo[4], dstInfo = new VideoWallOutput[4] };
-        private System.Drawing.Rectangle[] mv_background = new System.Drawing.Rectangle[4];
+        private Rectangle[] mv_background = new Rectangle[4];
 
         private Control temp;
         private Control oldPlace;
@@ -47,9 +47,12 @@ namespace SerialCom
         private string Lock_hdcp = "";
         private MB.Controls.ColorSlider cropSlider;
         private int autoMouseStep;
-        private bool OSD_Enable = false;
+
+        // The layout editors of the Video Wall tab and the Mixer page, the I/O info state and the
+        // loaded user EDID.
         private DrawWall drawWall;
         private DrawCustomRec mvEditor;
+        private bool OSD_Enable = false;
         private byte[] userEdid;
 
         // Lists that the code fills and reads but that the window does not show.

@@ -7,6 +7,7 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using SerialCom;
+using Timer = System.Windows.Forms.Timer;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -153,11 +154,13 @@ namespace SerialCom.Tests
         }
 
         /// <summary>
-        /// Opens one end of the pair and takes in the six wall status reads that opening sends.
+        /// Opens one end of the pair and takes in the six wall status reads that opening sends;
+        /// the periodic status reads are stopped, as nothing answers them there.
         /// </summary>
         public void Open(Pair pair)
         {
             Open(Pair.Link);
+            Get<Timer>("GetDeviceStatusTimer").Enabled = false;
             pair.Read(36);
         }
 
@@ -182,7 +185,7 @@ namespace SerialCom.Tests
             List<string> texts = new List<string>();
             FileDialog dialog = Get<FileDialog>("OpenFile");
             ColorDialog colors = Get<ColorDialog>("colorDialog1");
-            using (System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 50 })
+            using (Timer closer = new Timer { Interval = 50 })
             {
                 closer.Tick += (s, e) =>
                 {
