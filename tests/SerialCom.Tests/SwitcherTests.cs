@@ -62,8 +62,10 @@ namespace SerialCom.Tests
                 app.Call("CropSilder_Scroll", app.Get<object>("CropSilder"), null);
                 app.Call("CropSilder3_Scroll", app.Get<object>("CropSilder3"), null);
                 app.Call("CropTimer_Tick", null, null);
+                app.Get<CheckBox>("CB_PIP_MODE").Checked = true;
+                app.Click("CB_PIP_MODE_Click", "CB_PIP_MODE");
                 Assert.Equal(new[] { "rx B8 00 00 30 02 00 00 64 00 00 03 C0 02 1C  (write 30 02 00)",
-                    "rx B8 00 00 30 02 01 00 C8 00 00 0F 00 08 70  (write 30 02 01)" }, device.Received());
+                    "rx B8 00 00 30 02 01 00 C8 00 00 0F 00 08 70  (write 30 02 01)", "rx B8 00 00 31 01 BF 01 00  (write 31 01 BF)" }, device.Received());
                 Assert.False(app.Get<Timer>("CropTimer").Enabled);
             }
         }
@@ -84,7 +86,10 @@ namespace SerialCom.Tests
                 app.Call("autoMouseTimer_Tick", null, null);
                 app.Click("BN_Auto_Click", "BN_Auto");
                 Assert.False(app.Get<Timer>("autoMouseTimer").Enabled);
-                Assert.Equal(new[] { "rx B8 00 00 65 01 BF 07 80 04 38  (write 65 01 BF)", "rx B8 00 00 65 01 BF 00 78 00 40  (write 65 01 BF)" }, device.Received());
+                app.Get<RadioButton>("RB_Cursor_On").Checked = true;
+                app.Click("Cursor_Enable_Click", "RB_Cursor_On");
+                Assert.Equal(new[] { "rx B8 00 00 65 01 BF 07 80 04 38  (write 65 01 BF)", "rx B8 00 00 65 01 BF 00 78 00 40  (write 65 01 BF)",
+                    "rx B8 00 00 64 01 BF 01 00  (write 64 01 BF)" }, device.Received());
             }
         }
 

@@ -60,6 +60,9 @@ namespace SerialCom.Tests
                 Assert.Equal("Sent 5000 bytes", app.Get<Label>("Test_Info").Text);
                 Assert.Equal(100, app.Get<ProgressBar>("SendBar").Value);
 
+                File.WriteAllBytes(file + "2", content);
+                app.Call("File_Panel_DragDrop", app.Get<Panel>("File_Panel"), new DragEventArgs(new DataObject(DataFormats.FileDrop, new[] { file + "2" }), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
+                Assert.Equal(file + "2", app.Get<Label>("FilePath_L").Text);
                 app.Get<RadioButton>("ReceivePort").Checked = true;
                 app.Click("TestStart_Click", "TestStart");
                 pair.Write(content);

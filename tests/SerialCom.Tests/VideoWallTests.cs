@@ -120,7 +120,13 @@ namespace SerialCom.Tests
                 app.Click("Piece1_Click", "Piece1");
                 app.Get<ComboBox>("CB_Flip_Mode3").SelectedIndex = 1;
                 app.Click("CB_Quick_Flip_Click", "CB_Quick_Flip");
+                app.Get<RadioButton>("RB_ROT_8PX").Checked = true;
+                app.Click("VWR_Top_P_Click", "VWR_Horizontal_N");
+                app.Get<CheckBox>("checkBox1").Checked = true;
+                app.Click("checkBox1_Click", "checkBox1");
                 var frames = device.Received();
+                Assert.Contains("rx B8 00 00 53 00 00 00 00 00 00 FF F8 00 08  (write 53 00 00)", frames);
+                Assert.Contains("rx B8 00 00 59 00 00 01 00  (write 59 00 00)", frames);
                 Assert.Contains("rx B8 00 00 50 00 00 01 00  (write 50 00 00)", frames);
                 Assert.Contains("rx B8 00 00 12 03 00 03 01 00 84 00 01 00  (write 12 03 00)", frames);
                 Assert.Contains("rx B8 00 00 52 00 00 01 01  (write 52 00 00)", frames);
