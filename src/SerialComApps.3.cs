@@ -1479,14 +1479,7 @@ namespace SerialCom
                 rects = new[] { new Rectangle(0, 0, w * 2 / 3, h), new Rectangle(w * 2 / 3, 0, w / 3, h / 3), new Rectangle(w * 2 / 3, h / 3, w / 3, h / 3), new Rectangle(w * 2 / 3, h * 2 / 3, w / 3, h / 3) };
             else
                 rects = new[] { new Rectangle(w / 3, 0, w * 2 / 3, h), new Rectangle(0, 0, w / 3, h / 3), new Rectangle(0, h / 3, w / 3, h / 3), new Rectangle(0, h * 2 / 3, w / 3, h / 3) };
-            MultiviewInfo[] windows = currentMvSet();
-            for (int i = 0; i < 4; i++)
-            {
-                windows[i].posX = rects[i].X;
-                windows[i].posY = rects[i].Y;
-                windows[i].posW = rects[i].Width;
-                windows[i].posH = rects[i].Height;
-            }
+            setMultiviewWindows(rects);
             update_MultiviewWindowLayput();
             sendMultiviewLayout();
         }
@@ -1552,6 +1545,19 @@ namespace SerialCom
         private void drawMv_Mouseup(object sender, MouseEventArgs e)
         {
             Rectangle[] rects = mvEditor.getLayout(0);
+            setMultiviewWindows(rects);
+            Rectangle focus = rects[mvEditor.getFocus()];
+            mv_x.Text = focus.X.ToString();
+            mv_y.Text = focus.Y.ToString();
+            mv_w.Text = focus.Width.ToString();
+            mv_h.Text = focus.Height.ToString();
+        }
+
+        /// <summary>
+        /// Gives the four windows of the chosen set these rectangles.
+        /// </summary>
+        private void setMultiviewWindows(Rectangle[] rects)
+        {
             MultiviewInfo[] windows = currentMvSet();
             for (int i = 0; i < 4; i++)
             {
@@ -1560,11 +1566,6 @@ namespace SerialCom
                 windows[i].posW = rects[i].Width;
                 windows[i].posH = rects[i].Height;
             }
-            Rectangle focus = rects[mvEditor.getFocus()];
-            mv_x.Text = focus.X.ToString();
-            mv_y.Text = focus.Y.ToString();
-            mv_w.Text = focus.Width.ToString();
-            mv_h.Text = focus.Height.ToString();
         }
 
         /// <summary>
