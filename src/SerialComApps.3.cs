@@ -505,7 +505,7 @@ namespace SerialCom
         private void updateHDCPGUI()
         {
             RadioButton[] modes = { HDCP_Follow, HDCP_On, HDCP_On_2, HDCP_Off };
-            int n = CB_HDCP_TX.SelectedIndex < 0 ? 0 : CB_HDCP_TX.SelectedIndex;
+            int n = CB_HDCP_TX.SelectedIndex;
             for (int i = 0; i < modes.Length; i++)
             {
                 modes[i].Checked = Matrix[n].hdcp == i;
@@ -663,7 +663,7 @@ namespace SerialCom
                 return;
             }
             RadioButton[] modes = { HDCP_Follow, HDCP_On, HDCP_On_2, HDCP_Off };
-            int n = CB_HDCP_TX.SelectedIndex < 0 ? 0 : CB_HDCP_TX.SelectedIndex;
+            int n = CB_HDCP_TX.SelectedIndex;
             Matrix[n].hdcp = (byte)Array.IndexOf(modes, sender);
             sendMatrixInfo(n);
         }
