@@ -66,6 +66,11 @@ namespace SerialCom
 
             InitialRectangle();
 
+            if (Num > 4)
+            {
+                useDefaultColor = false;
+            }
+
             this.Invalidate();
         }
 
@@ -166,6 +171,10 @@ namespace SerialCom
             if (Num > 4)
             {
                 useDefaultColor = false;
+            }
+            if (indexFocus >= Num * M)
+            {
+                indexFocus = 0;
             }
 
             this.Invalidate();
@@ -319,6 +328,7 @@ namespace SerialCom
             Pen newpen = new Pen(Color.Blue, 3);
             e.Graphics.DrawString(s, f, whitesold, panelW / 2 - s.Length / 2 * 65 * panelW / PANELWIDTH,  panelH / 2 - 65 * panelH / PANELHEIGHT, stringFormat);
 
+            f.Dispose();
             f = new Font("Calibri", 9);
             for (int i = 0; i < Num * 4; i++)
             {
@@ -387,6 +397,11 @@ namespace SerialCom
                 s = realRect[indexFocus].X.ToString() + " " + realRect[indexFocus].Y.ToString() + " " + realRect[indexFocus].Width.ToString() + " " + realRect[indexFocus].Height.ToString();
                 e.Graphics.DrawString(s, f, whitesold, CusRect[indexFocus].X, CusRect[indexFocus].Y + 25, stringFormat);
             }
+            sold.Dispose();
+            f.Dispose();
+            whitesold.Dispose();
+            stringFormat.Dispose();
+            newpen.Dispose();
             
         }
 
@@ -405,6 +420,7 @@ namespace SerialCom
             e.Graphics.FillRectangle(sold, Rec.X + Rec.Width / 2 - rectangleSize / 2, Rec.Y + Rec.Height - rectangleSize, rectangleSize, rectangleSize);
             e.Graphics.FillRectangle(sold, Rec.X, Rec.Y + Rec.Height / 2 - rectangleSize / 2, rectangleSize, rectangleSize);
             e.Graphics.FillRectangle(sold, Rec.X + Rec.Width- rectangleSize, Rec.Y + Rec.Height / 2 - rectangleSize / 2, rectangleSize, rectangleSize);
+            sold.Dispose();
         }
 
         protected override void OnDoubleClick(EventArgs e)
@@ -616,10 +632,18 @@ namespace SerialCom
                 // resize cuts its width or height instead.
                 if (CusRect[indexFocus].X < 0)
                 {
+                    if (moveType != 0)
+                    {
+                        CusRect[indexFocus].Width += CusRect[indexFocus].X;
+                    }
                     CusRect[indexFocus].X = 0;
                 }
                 if (CusRect[indexFocus].Y < 0)
                 {
+                    if (moveType != 0)
+                    {
+                        CusRect[indexFocus].Height += CusRect[indexFocus].Y;
+                    }
                     CusRect[indexFocus].Y = 0;
                 }
 

@@ -209,8 +209,8 @@ namespace SerialCom
         }
 
         /// <summary>
-        /// Rebuilds every rectangle and colour, which drops all earlier edits. indexFocus is not
-        /// reset, so it must stay below the new num*4.
+        /// Rebuilds every rectangle and colour, which drops all earlier edits. A focus beyond the
+        /// new num*4 windows moves back to the first window.
         /// </summary>
         public void rePaint(int num)
         {
@@ -224,6 +224,10 @@ namespace SerialCom
             if (Num > 4)
             {
                 useDefaultColor = false;
+            }
+            if (indexFocus >= Num * 4)
+            {
+                indexFocus = 0;
             }
             Invalidate();
         }
@@ -378,13 +382,14 @@ namespace SerialCom
             StringFormat drawFormat = new StringFormat();
             Pen p = new Pen(Color.Blue,3);
             e.Graphics.DrawString(drawString, drawFont, drawBrush, panelW/2 - drawString.Length/2*65*panelW/PANELWIDTH,panelH/2 - 65*panelH/PANELHEIGHT, drawFormat);
+            drawFont.Dispose();
             drawFont = new Font("Calibri", 16);
             for (int i = 0; i < Num * 4; i++)
             {
                 if (useDefaultColor)
                 {
-                    sb.Color = defautColor[i];
-                    p.Color = defautColor[i];
+                    sb.Color = defautColor[i % 4];
+                    p.Color = defautColor[i % 4];
                 }
                 else
                 {
@@ -406,7 +411,7 @@ namespace SerialCom
                     {
                         if (useDefaultColor)
                         {
-                            backgroundColor = defautColor[i];
+                            backgroundColor = defautColor[i % 4];
                         }
                         else
                         {
@@ -437,6 +442,11 @@ namespace SerialCom
                 drawString = realRect[indexFocus].X.ToString() + " " + realRect[indexFocus].Y.ToString() + " " + realRect[indexFocus].Width.ToString() + " " + realRect[indexFocus].Height.ToString();
                 e.Graphics.DrawString(drawString, drawFont, drawBrush, CusRect[indexFocus].X, CusRect[indexFocus].Y + 25, drawFormat);
             }
+            sb.Dispose();
+            drawFont.Dispose();
+            drawBrush.Dispose();
+            drawFormat.Dispose();
+            p.Dispose();
         }
         public void setOnlyFocus(bool enable)
         {
@@ -466,6 +476,7 @@ namespace SerialCom
             e.Graphics.FillRectangle(sb, Rec.X + Rec.Width / 2 - renderWidth / 2, Rec.Y + Rec.Height - renderWidth, renderWidth, renderWidth);
             e.Graphics.FillRectangle(sb, Rec.X, Rec.Y + Rec.Height/2 - renderWidth / 2, renderWidth, renderWidth);
             e.Graphics.FillRectangle(sb, Rec.X + Rec.Width - renderWidth, Rec.Y + Rec.Height / 2 - renderWidth / 2, renderWidth, renderWidth);
+            sb.Dispose();
         }
 
         protected override void OnDoubleClick(EventArgs e)
@@ -616,15 +627,23 @@ namespace SerialCom
                     // change since the previous event, not the total since the button went down.
                     globalX = e.Location.X;
                     globalY = e.Location.Y;
-                    // Clamping runs after the edit. When the rectangle spills past the right or
-                    // bottom side, a move (type 0) pushes it back inside and keeps its size, while
-                    // a resize trims the size instead.
+                    // Clamping runs after the edit. When the rectangle spills past a side, a move
+                    // (type 0) pushes it back inside and keeps its size, while a resize trims the
+                    // size instead.
                     if (CusRect[indexFocus].X < 0)
                     {
+                        if (moveType != 0)
+                        {
+                            CusRect[indexFocus].Width += CusRect[indexFocus].X;
+                        }
                         CusRect[indexFocus].X = 0;
                     }
                     if (CusRect[indexFocus].Y < 0)
                     {
+                        if (moveType != 0)
+                        {
+                            CusRect[indexFocus].Height += CusRect[indexFocus].Y;
+                        }
                         CusRect[indexFocus].Y = 0;
                     }
                     if(CusRect[indexFocus].X + CusRect[indexFocus].Width > panelW)

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -220,6 +221,48 @@ namespace SerialCom.Tests
         {
             Form.Close();
             Form.Dispose();
+        }
+    }
+
+    /// <summary>
+    /// Drives the two layout editors, DrawWall and DrawCustomRec, as the window system would.
+    /// </summary>
+    public static class Editor
+    {
+        public static Control Create(string type, int groups)
+        {
+            return (Control)Activator.CreateInstance(typeof(SerialComApps).Assembly.GetType("SerialCom." + type), 0, 0, 480, 270, groups);
+        }
+
+        public static void Call(Control editor, string method, int value)
+        {
+            editor.GetType().GetMethod(method, new[] { typeof(int) }).Invoke(editor, new object[] { value });
+        }
+
+        /// <summary>
+        /// Presses the left button at one point, moves to the other and lets go there.
+        /// </summary>
+        public static void Drag(Control editor, int fromX, int fromY, int toX, int toY)
+        {
+            Mouse(editor, "OnMouseDown", fromX, fromY);
+            Mouse(editor, "OnMouseMove", toX, toY);
+            Mouse(editor, "OnMouseUp", toX, toY);
+        }
+
+        private static void Mouse(Control editor, string method, int x, int y)
+        {
+            typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(editor, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, y, 0) });
+        }
+
+        public static void Paint(Control editor)
+        {
+            using (Bitmap bitmap = new Bitmap(editor.Width, editor.Height))
+            using (Graphics graphics = Graphics.FromImage(bitmap))
+            {
+                typeof(Control).GetMethod("OnPaint", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(editor, new object[] { new PaintEventArgs(graphics, editor.ClientRectangle) });
+            }
         }
     }
 }

@@ -51,6 +51,22 @@ namespace SerialCom.Tests
         }
 
         [Fact]
+        public void DraggingAnEdgePastThePanelKeepsTheOtherEdge()
+        {
+            using (Device device = new Device())
+            using (App app = new App())
+            {
+                app.Open(device);
+                app.Click("PIP_mode_Click", "PIP_1_3_L");
+                app.Click("MvWindowSelect_Click", "mv1");
+                Control editor = app.Get<Control>("mvEditor");
+                Editor.Drag(editor, 3, editor.Height / 2, -30, editor.Height / 2);
+                Assert.Equal(0, Window(app, 0)[0]);
+                Assert.InRange(Window(app, 0)[2], 1277, 1280);
+            }
+        }
+
+        [Fact]
         public void WindowSourceBorderAndTypedSizeAreSent()
         {
             using (Device device = new Device())

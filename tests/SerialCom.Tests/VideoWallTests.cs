@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -12,12 +11,6 @@ namespace SerialCom.Tests
         private static SerialComApps.VideoWallOutput[] Wall(App app)
         {
             return app.Get<SerialComApps.VideoWallInfo>("VW").dstInfo;
-        }
-
-        private static void Mouse(Control control, string method, int x, int y)
-        {
-            typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(control, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, y, 0) });
         }
 
         [Fact]
@@ -31,9 +24,10 @@ namespace SerialCom.Tests
                 Assert.Equal("0", app.Get<TextBox>("TB_Rect_HS").Text);
 
                 Control editor = app.Get<Control>("drawWall");
-                Mouse(editor, "OnMouseDown", 40, 40);
-                Mouse(editor, "OnMouseMove", 60, 50);
-                Mouse(editor, "OnMouseUp", 60, 50);
+                Editor.Drag(editor, 3, 60, -30, 60);
+                Assert.Equal(new[] { 0, 960 }, new[] { Wall(app)[0].x, Wall(app)[0].w });
+                device.Received();
+                Editor.Drag(editor, 40, 40, 60, 50);
                 Assert.NotEqual("0", app.Get<TextBox>("TB_Rect_HS").Text);
                 Assert.Equal(int.Parse(app.Get<TextBox>("TB_Rect_HS").Text), Wall(app)[0].x);
                 Assert.Equal(4, device.Received().Count(l => l.Contains("(write 51 0")));
@@ -133,6 +127,20 @@ namespace SerialCom.Tests
                 Assert.Contains("rx B8 00 00 57 02 00 01 00  (write 57 02 00)", frames);
                 Assert.Contains("rx B8 00 00 58 00 00 01 00  (write 58 00 00)", frames);
                 Assert.Equal(8, frames.Count(l => l.Contains("(write 51 0")));
+            }
+        }
+
+        [Theory]
+        [InlineData("DrawWall", 2)]
+        [InlineData("DrawCustomRec", 5)]
+        public void EachEditorPaintsEveryGroupAndAFocusLeftOutsideFewerGroups(string type, int groups)
+        {
+            using (Control editor = Editor.Create(type, groups))
+            {
+                Editor.Paint(editor);
+                Editor.Call(editor, "setFocus", groups * 4 - 1);
+                Editor.Call(editor, "rePaint", 1);
+                Editor.Paint(editor);
             }
         }
 
