@@ -876,17 +876,28 @@ namespace SerialCom
 
         private void VW_Mode_RX1_CheckedChanged(object sender, EventArgs e)
         {
-            if (VW_Mode_RX1.Checked && VW.srcInfo[0].w > 0)
+            if (VW_Mode_RX1.Checked)
             {
-                drawWall.setInputResolution(VW.srcInfo[0].w, VW.srcInfo[0].h);
+                setWallInputResolution(VW.srcInfo[0]);
             }
         }
 
         private void VW_Mode_RX2_CheckedChanged(object sender, EventArgs e)
         {
-            if (VW_Mode_RX2.Checked && VW.srcInfo[1].w > 0)
+            if (VW_Mode_RX2.Checked)
             {
-                drawWall.setInputResolution(VW.srcInfo[1].w, VW.srcInfo[1].h);
+                setWallInputResolution(VW.srcInfo[1]);
+            }
+        }
+
+        /// <summary>
+        /// The wall editor takes the input's size once a status read has given it one.
+        /// </summary>
+        private void setWallInputResolution(InputInfo input)
+        {
+            if (input.w > 0)
+            {
+                drawWall.setInputResolution(input.w, input.h);
             }
         }
 
@@ -984,11 +995,7 @@ namespace SerialCom
 
         private void VW_source_res_SelectionChangeCommitted(object sender, EventArgs e)
         {
-            InputInfo input = VW.srcInfo[VW_source_res.SelectedIndex];
-            if (input.w > 0)
-            {
-                drawWall.setInputResolution(input.w, input.h);
-            }
+            setWallInputResolution(VW.srcInfo[VW_source_res.SelectedIndex]);
         }
 
         /// <summary>
@@ -1329,15 +1336,22 @@ namespace SerialCom
         }
 
         /// <summary>
-        /// Sends the four windows of the chosen set (command 0x14, ID1 = set, ID2 = window).
+        /// Sends the four windows of the chosen set.
         /// </summary>
         private void sendMultiviewLayout()
         {
-            MultiviewInfo[] windows = currentMvSet();
             for (int i = 0; i < 4; i++)
             {
-                switcherSendCommandN(0x14, (byte)(RB_MV1.Checked ? 0 : 1), (byte)i, windowData(windows[i]), 6);
+                sendMultiviewWindow(i);
             }
+        }
+
+        /// <summary>
+        /// Sends one window of the chosen set (command 0x14, ID1 = set, ID2 = window).
+        /// </summary>
+        private void sendMultiviewWindow(int i)
+        {
+            switcherSendCommandN(0x14, (byte)(RB_MV1.Checked ? 0 : 1), (byte)i, windowData(currentMvSet()[i]), 6);
         }
 
         /// <summary>
@@ -1384,10 +1398,19 @@ namespace SerialCom
                 mvEditor.setFoucsLayout(windows[i].posX, windows[i].posY, windows[i].posW, windows[i].posH);
             }
             mvEditor.setFocus(focus);
-            mv_x.Text = windows[focus].posX.ToString();
-            mv_y.Text = windows[focus].posY.ToString();
-            mv_w.Text = windows[focus].posW.ToString();
-            mv_h.Text = windows[focus].posH.ToString();
+            showMultiviewFocus();
+        }
+
+        /// <summary>
+        /// Shows the focused window of the chosen set in mv_x, mv_y, mv_w and mv_h.
+        /// </summary>
+        private void showMultiviewFocus()
+        {
+            MultiviewInfo window = currentMvSet()[mvEditor.getFocus()];
+            mv_x.Text = window.posX.ToString();
+            mv_y.Text = window.posY.ToString();
+            mv_w.Text = window.posW.ToString();
+            mv_h.Text = window.posH.ToString();
         }
 
         /// <summary>
@@ -1512,7 +1535,7 @@ namespace SerialCom
         {
             int i = Array.IndexOf(new[] { mx1_srcSel, mx2_srcSel, mx3_srcSel, mx4_srcSel }, sender);
             currentMvSet()[i].src = (byte)((ComboBox)sender).SelectedIndex;
-            switcherSendCommandN(0x14, (byte)(RB_MV1.Checked ? 0 : 1), (byte)i, windowData(currentMvSet()[i]), 6);
+            sendMultiviewWindow(i);
         }
 
         private void MvWindowSelect_Click(object sender, EventArgs e)
@@ -1544,13 +1567,8 @@ namespace SerialCom
         /// </summary>
         private void drawMv_Mouseup(object sender, MouseEventArgs e)
         {
-            Rectangle[] rects = mvEditor.getLayout(0);
-            setMultiviewWindows(rects);
-            Rectangle focus = rects[mvEditor.getFocus()];
-            mv_x.Text = focus.X.ToString();
-            mv_y.Text = focus.Y.ToString();
-            mv_w.Text = focus.Width.ToString();
-            mv_h.Text = focus.Height.ToString();
+            setMultiviewWindows(mvEditor.getLayout(0));
+            showMultiviewFocus();
         }
 
         /// <summary>
